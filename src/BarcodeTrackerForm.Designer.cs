@@ -1,0 +1,342 @@
+namespace ICMSServerEdition
+{
+    partial class BarcodeTrackerForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Inventory");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EntryDateTime");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Status");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Operator");
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            this.panelBody = new Infragistics.Win.Misc.UltraPanel();
+            this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.uTxtMfgDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtExpDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtBatchNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.uTxtBarcode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtProductName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtPackingSize = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblName = new Infragistics.Win.Misc.UltraLabel();
+            this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
+            this.uBtnReset = new Infragistics.Win.Misc.UltraButton();
+            this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
+            this.panelBody.ClientArea.SuspendLayout();
+            this.panelBody.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtMfgDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtExpDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBatchNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBarcode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtProductName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtPackingSize)).BeginInit();
+            this.uPanelBottom.ClientArea.SuspendLayout();
+            this.uPanelBottom.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelBody
+            // 
+            // 
+            // panelBody.ClientArea
+            // 
+            this.panelBody.ClientArea.Controls.Add(this.ugResult);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtMfgDate);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtExpDate);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtBatchNo);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel2);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel4);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel3);
+            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtBarcode);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtProductName);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtPackingSize);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
+            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblName);
+            this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelBody.Location = new System.Drawing.Point(4, 26);
+            this.panelBody.Name = "panelBody";
+            this.panelBody.Size = new System.Drawing.Size(571, 445);
+            this.panelBody.TabIndex = 10;
+            // 
+            // ugResult
+            // 
+            this.ugResult.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Width = 134;
+            ultraGridColumn2.Format = "dd/MM/yyyy hh:mm tt";
+            ultraGridColumn2.Header.Caption = "DateTime";
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridColumn2.Width = 136;
+            ultraGridColumn3.Header.VisiblePosition = 2;
+            ultraGridColumn3.Width = 134;
+            ultraGridColumn4.Header.VisiblePosition = 3;
+            ultraGridColumn4.Width = 134;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4});
+            this.ugResult.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            this.ugResult.DisplayLayout.GroupByBox.Appearance = appearance1;
+            this.ugResult.DisplayLayout.GroupByBox.Hidden = true;
+            this.ugResult.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.ugResult.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ugResult.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ugResult.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ugResult.Location = new System.Drawing.Point(16, 202);
+            this.ugResult.Name = "ugResult";
+            this.ugResult.Size = new System.Drawing.Size(540, 224);
+            this.ugResult.TabIndex = 8;
+            // 
+            // uTxtMfgDate
+            // 
+            appearance2.TextHAlignAsString = "Left";
+            this.uTxtMfgDate.Appearance = appearance2;
+            this.uTxtMfgDate.Enabled = false;
+            this.uTxtMfgDate.Location = new System.Drawing.Point(16, 143);
+            this.uTxtMfgDate.Name = "uTxtMfgDate";
+            this.uTxtMfgDate.ReadOnly = true;
+            this.uTxtMfgDate.Size = new System.Drawing.Size(122, 23);
+            this.uTxtMfgDate.TabIndex = 5;
+            // 
+            // uTxtExpDate
+            // 
+            appearance3.TextHAlignAsString = "Left";
+            this.uTxtExpDate.Appearance = appearance3;
+            this.uTxtExpDate.Enabled = false;
+            this.uTxtExpDate.Location = new System.Drawing.Point(155, 143);
+            this.uTxtExpDate.Name = "uTxtExpDate";
+            this.uTxtExpDate.ReadOnly = true;
+            this.uTxtExpDate.Size = new System.Drawing.Size(122, 23);
+            this.uTxtExpDate.TabIndex = 6;
+            // 
+            // uTxtBatchNo
+            // 
+            appearance4.TextHAlignAsString = "Left";
+            this.uTxtBatchNo.Appearance = appearance4;
+            this.uTxtBatchNo.Enabled = false;
+            this.uTxtBatchNo.Location = new System.Drawing.Point(295, 143);
+            this.uTxtBatchNo.Name = "uTxtBatchNo";
+            this.uTxtBatchNo.ReadOnly = true;
+            this.uTxtBatchNo.Size = new System.Drawing.Size(126, 23);
+            this.uTxtBatchNo.TabIndex = 7;
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.AutoSize = true;
+            this.ultraLabel2.Location = new System.Drawing.Point(295, 118);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(58, 16);
+            this.ultraLabel2.TabIndex = 91;
+            this.ultraLabel2.Text = "Batch No.";
+            // 
+            // ultraLabel4
+            // 
+            this.ultraLabel4.AutoSize = true;
+            this.ultraLabel4.Location = new System.Drawing.Point(155, 120);
+            this.ultraLabel4.Name = "ultraLabel4";
+            this.ultraLabel4.Size = new System.Drawing.Size(57, 16);
+            this.ultraLabel4.TabIndex = 90;
+            this.ultraLabel4.Text = "Exp. Date";
+            // 
+            // ultraLabel3
+            // 
+            this.ultraLabel3.AutoSize = true;
+            this.ultraLabel3.Location = new System.Drawing.Point(16, 120);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(58, 16);
+            this.ultraLabel3.TabIndex = 89;
+            this.ultraLabel3.Text = "Mfg. Date";
+            // 
+            // ulblAccessibility
+            // 
+            this.ulblAccessibility.AutoSize = true;
+            this.ulblAccessibility.Location = new System.Drawing.Point(16, 179);
+            this.ulblAccessibility.Name = "ulblAccessibility";
+            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
+            this.ulblAccessibility.TabIndex = 87;
+            this.ulblAccessibility.Text = "History";
+            // 
+            // uTxtBarcode
+            // 
+            this.uTxtBarcode.Location = new System.Drawing.Point(16, 36);
+            this.uTxtBarcode.Name = "uTxtBarcode";
+            this.uTxtBarcode.Size = new System.Drawing.Size(261, 23);
+            this.uTxtBarcode.TabIndex = 2;
+            this.uTxtBarcode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uTxtBarcode_KeyPress);
+            // 
+            // uTxtProductName
+            // 
+            this.uTxtProductName.Enabled = false;
+            this.uTxtProductName.Location = new System.Drawing.Point(15, 88);
+            this.uTxtProductName.Name = "uTxtProductName";
+            this.uTxtProductName.ReadOnly = true;
+            this.uTxtProductName.Size = new System.Drawing.Size(262, 23);
+            this.uTxtProductName.TabIndex = 3;
+            // 
+            // uTxtPackingSize
+            // 
+            this.uTxtPackingSize.Enabled = false;
+            this.uTxtPackingSize.Location = new System.Drawing.Point(295, 87);
+            this.uTxtPackingSize.Name = "uTxtPackingSize";
+            this.uTxtPackingSize.ReadOnly = true;
+            this.uTxtPackingSize.Size = new System.Drawing.Size(261, 23);
+            this.uTxtPackingSize.TabIndex = 4;
+            // 
+            // ultraLabel1
+            // 
+            this.ultraLabel1.AutoSize = true;
+            this.ultraLabel1.Location = new System.Drawing.Point(295, 65);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(72, 16);
+            this.ultraLabel1.TabIndex = 53;
+            this.ultraLabel1.Text = "Packing Size";
+            // 
+            // ulblRole
+            // 
+            this.ulblRole.AutoSize = true;
+            this.ulblRole.Location = new System.Drawing.Point(16, 14);
+            this.ulblRole.Name = "ulblRole";
+            this.ulblRole.Size = new System.Drawing.Size(48, 16);
+            this.ulblRole.TabIndex = 50;
+            this.ulblRole.Text = "Barcode";
+            // 
+            // ulblName
+            // 
+            this.ulblName.AutoSize = true;
+            this.ulblName.Location = new System.Drawing.Point(14, 65);
+            this.ulblName.Name = "ulblName";
+            this.ulblName.Size = new System.Drawing.Size(82, 16);
+            this.ulblName.TabIndex = 49;
+            this.ulblName.Text = "Product Name";
+            // 
+            // uPanelBottom
+            // 
+            // 
+            // uPanelBottom.ClientArea
+            // 
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnReset);
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnClose);
+            this.uPanelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.uPanelBottom.Location = new System.Drawing.Point(4, 471);
+            this.uPanelBottom.Name = "uPanelBottom";
+            this.uPanelBottom.Size = new System.Drawing.Size(571, 30);
+            this.uPanelBottom.TabIndex = 11;
+            // 
+            // uBtnReset
+            // 
+            appearance5.Image = global::ICMSServerEdition.Properties.Resources.Refresh;
+            this.uBtnReset.Appearance = appearance5;
+            this.uBtnReset.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnReset.Location = new System.Drawing.Point(421, 0);
+            this.uBtnReset.Name = "uBtnReset";
+            this.uBtnReset.Size = new System.Drawing.Size(75, 30);
+            this.uBtnReset.TabIndex = 11;
+            this.uBtnReset.Text = "Reset";
+            this.uBtnReset.Click += new System.EventHandler(this.uBtnReset_Click);
+            // 
+            // uBtnClose
+            // 
+            appearance6.Image = global::ICMSServerEdition.Properties.Resources.close;
+            this.uBtnClose.Appearance = appearance6;
+            this.uBtnClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnClose.Location = new System.Drawing.Point(496, 0);
+            this.uBtnClose.Name = "uBtnClose";
+            this.uBtnClose.Size = new System.Drawing.Size(75, 30);
+            this.uBtnClose.TabIndex = 12;
+            this.uBtnClose.Text = "Close";
+            // 
+            // BarcodeTrackerForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(579, 505);
+            this.ControlBox = false;
+            this.Controls.Add(this.panelBody);
+            this.Controls.Add(this.uPanelBottom);
+            this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "BarcodeTrackerForm";
+            this.Text = "Barcode Tracker";
+            this.Load += new System.EventHandler(this.BarcodeTrackerForm_Load);
+            this.Controls.SetChildIndex(this.uPanelBottom, 0);
+            this.Controls.SetChildIndex(this.panelBody, 0);
+            this.panelBody.ClientArea.ResumeLayout(false);
+            this.panelBody.ClientArea.PerformLayout();
+            this.panelBody.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtMfgDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtExpDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBatchNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBarcode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtProductName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtPackingSize)).EndInit();
+            this.uPanelBottom.ClientArea.ResumeLayout(false);
+            this.uPanelBottom.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraPanel panelBody;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtExpDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBatchNo;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBarcode;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtProductName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtPackingSize;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraLabel ulblName;
+        private Infragistics.Win.Misc.UltraPanel uPanelBottom;
+        private Infragistics.Win.Misc.UltraButton uBtnReset;
+        private Infragistics.Win.Misc.UltraButton uBtnClose;
+    }
+}

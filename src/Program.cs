@@ -1,0 +1,26 @@
+#region
+
+using System;
+using System.Windows.Forms;
+using Infragistics.Win.AppStyling;
+using SELRADEX.Utils;
+
+#endregion
+
+namespace ICMSServerEdition
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            var stream = StyleLibrary.ICMSServerIsl;
+            // The style library is loaded before the main form is created, so its controls are
+            // styled from the start.
+            StyleManager.Load(stream);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MDIForm());
+        }
+    }
+}

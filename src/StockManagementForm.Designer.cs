@@ -1,0 +1,415 @@
+namespace ICMSServerEdition
+{
+    partial class StockManagementForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProductName");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PackingSize");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Quantity");
+            Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
+            this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
+            this.uBtnSave = new Infragistics.Win.Misc.UltraButton();
+            this.uBtnReset = new Infragistics.Win.Misc.UltraButton();
+            this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
+            this.panelBody = new Infragistics.Win.Misc.UltraPanel();
+            this.uOptUsability = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.uTxtMfgDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtExpDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.uTxtBarcode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtProductName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtPackingSize = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uTxtDate = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.uTxtBatchNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblName = new Infragistics.Win.Misc.UltraLabel();
+            this.uPanelBottom.ClientArea.SuspendLayout();
+            this.uPanelBottom.SuspendLayout();
+            this.panelBody.ClientArea.SuspendLayout();
+            this.panelBody.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uOptUsability)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtMfgDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtExpDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBarcode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtProductName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtPackingSize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBatchNo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // uPanelBottom
+            // 
+            // 
+            // uPanelBottom.ClientArea
+            // 
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnSave);
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnReset);
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnClose);
+            this.uPanelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.uPanelBottom.Location = new System.Drawing.Point(4, 436);
+            this.uPanelBottom.Name = "uPanelBottom";
+            this.uPanelBottom.Size = new System.Drawing.Size(505, 30);
+            this.uPanelBottom.TabIndex = 10;
+            // 
+            // uBtnSave
+            // 
+            appearance22.Image = global::ICMSServerEdition.Properties.Resources.Save;
+            this.uBtnSave.Appearance = appearance22;
+            this.uBtnSave.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnSave.Location = new System.Drawing.Point(280, 0);
+            this.uBtnSave.Name = "uBtnSave";
+            this.uBtnSave.Size = new System.Drawing.Size(75, 30);
+            this.uBtnSave.TabIndex = 11;
+            this.uBtnSave.Text = "Save";
+            this.uBtnSave.Click += new System.EventHandler(this.uBtnSave_Click);
+            // 
+            // uBtnReset
+            // 
+            appearance1.Image = global::ICMSServerEdition.Properties.Resources.Refresh;
+            this.uBtnReset.Appearance = appearance1;
+            this.uBtnReset.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnReset.Location = new System.Drawing.Point(355, 0);
+            this.uBtnReset.Name = "uBtnReset";
+            this.uBtnReset.Size = new System.Drawing.Size(75, 30);
+            this.uBtnReset.TabIndex = 12;
+            this.uBtnReset.Text = "Reset";
+            this.uBtnReset.Click += new System.EventHandler(this.uBtnReset_Click);
+            // 
+            // uBtnClose
+            // 
+            appearance3.Image = global::ICMSServerEdition.Properties.Resources.close;
+            this.uBtnClose.Appearance = appearance3;
+            this.uBtnClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnClose.Location = new System.Drawing.Point(430, 0);
+            this.uBtnClose.Name = "uBtnClose";
+            this.uBtnClose.Size = new System.Drawing.Size(75, 30);
+            this.uBtnClose.TabIndex = 13;
+            this.uBtnClose.Text = "Close";
+            // 
+            // panelBody
+            // 
+            // 
+            // panelBody.ClientArea
+            // 
+            this.panelBody.ClientArea.Controls.Add(this.uOptUsability);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtMfgDate);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtExpDate);
+            this.panelBody.ClientArea.Controls.Add(this.ugResult);
+            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtBarcode);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtProductName);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtPackingSize);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtDate);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtBatchNo);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel2);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel4);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel3);
+            this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
+            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblName);
+            this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelBody.Location = new System.Drawing.Point(4, 26);
+            this.panelBody.Name = "panelBody";
+            this.panelBody.Size = new System.Drawing.Size(505, 410);
+            this.panelBody.TabIndex = 0;
+            // 
+            // uOptUsability
+            // 
+            this.uOptUsability.BackColor = System.Drawing.Color.Transparent;
+            this.uOptUsability.BackColorInternal = System.Drawing.Color.Transparent;
+            this.uOptUsability.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.uOptUsability.CheckedIndex = 0;
+            this.uOptUsability.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2010RadioButtonGlyphInfo;
+            valueListItem1.CheckState = System.Windows.Forms.CheckState.Checked;
+            valueListItem1.DataValue = 8;
+            valueListItem1.DisplayText = "Scrap";
+            valueListItem2.DataValue = 9;
+            valueListItem2.DisplayText = "Re-Packing";
+            valueListItem3.DataValue = 1;
+            valueListItem3.DisplayText = "Re-Use";
+            this.uOptUsability.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem1,
+            valueListItem2,
+            valueListItem3});
+            this.uOptUsability.Location = new System.Drawing.Point(15, 30);
+            this.uOptUsability.Name = "uOptUsability";
+            this.uOptUsability.Size = new System.Drawing.Size(233, 22);
+            this.uOptUsability.TabIndex = 86;
+            this.uOptUsability.Text = "Scrap";
+            // 
+            // uTxtMfgDate
+            // 
+            appearance27.TextHAlignAsString = "Left";
+            this.uTxtMfgDate.Appearance = appearance27;
+            this.uTxtMfgDate.Enabled = false;
+            this.uTxtMfgDate.Location = new System.Drawing.Point(15, 131);
+            this.uTxtMfgDate.Name = "uTxtMfgDate";
+            this.uTxtMfgDate.ReadOnly = true;
+            this.uTxtMfgDate.Size = new System.Drawing.Size(100, 23);
+            this.uTxtMfgDate.TabIndex = 4;
+            // 
+            // uTxtExpDate
+            // 
+            appearance29.TextHAlignAsString = "Left";
+            this.uTxtExpDate.Appearance = appearance29;
+            this.uTxtExpDate.Enabled = false;
+            this.uTxtExpDate.Location = new System.Drawing.Point(139, 131);
+            this.uTxtExpDate.Name = "uTxtExpDate";
+            this.uTxtExpDate.ReadOnly = true;
+            this.uTxtExpDate.Size = new System.Drawing.Size(100, 23);
+            this.uTxtExpDate.TabIndex = 6;
+            // 
+            // ugResult
+            // 
+            this.ugResult.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridColumn12.Header.Caption = "Product";
+            ultraGridColumn12.Header.VisiblePosition = 0;
+            ultraGridColumn12.Width = 156;
+            ultraGridColumn16.Header.VisiblePosition = 1;
+            ultraGridColumn16.Width = 212;
+            appearance28.TextHAlignAsString = "Right";
+            ultraGridColumn7.CellAppearance = appearance28;
+            ultraGridColumn7.Header.VisiblePosition = 2;
+            ultraGridColumn7.Width = 104;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn12,
+            ultraGridColumn16,
+            ultraGridColumn7});
+            this.ugResult.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            appearance23.BackColor = System.Drawing.Color.Transparent;
+            appearance23.BackColor2 = System.Drawing.Color.Transparent;
+            this.ugResult.DisplayLayout.GroupByBox.Appearance = appearance23;
+            this.ugResult.DisplayLayout.GroupByBox.Hidden = true;
+            this.ugResult.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.ugResult.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ugResult.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ugResult.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ugResult.Location = new System.Drawing.Point(15, 188);
+            this.ugResult.Name = "ugResult";
+            this.ugResult.Size = new System.Drawing.Size(474, 208);
+            this.ugResult.TabIndex = 9;
+            // 
+            // ulblAccessibility
+            // 
+            this.ulblAccessibility.AutoSize = true;
+            this.ulblAccessibility.Location = new System.Drawing.Point(15, 167);
+            this.ulblAccessibility.Name = "ulblAccessibility";
+            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
+            this.ulblAccessibility.TabIndex = 85;
+            this.ulblAccessibility.Text = "History";
+            // 
+            // uTxtBarcode
+            // 
+            this.uTxtBarcode.Location = new System.Drawing.Point(266, 30);
+            this.uTxtBarcode.Name = "uTxtBarcode";
+            this.uTxtBarcode.Size = new System.Drawing.Size(223, 23);
+            this.uTxtBarcode.TabIndex = 3;
+            this.uTxtBarcode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uTxtBarcode_KeyPress);
+            // 
+            // uTxtProductName
+            // 
+            this.uTxtProductName.Enabled = false;
+            this.uTxtProductName.Location = new System.Drawing.Point(15, 81);
+            this.uTxtProductName.Name = "uTxtProductName";
+            this.uTxtProductName.ReadOnly = true;
+            this.uTxtProductName.Size = new System.Drawing.Size(224, 23);
+            this.uTxtProductName.TabIndex = 5;
+            // 
+            // uTxtPackingSize
+            // 
+            this.uTxtPackingSize.Enabled = false;
+            this.uTxtPackingSize.Location = new System.Drawing.Point(267, 81);
+            this.uTxtPackingSize.Name = "uTxtPackingSize";
+            this.uTxtPackingSize.ReadOnly = true;
+            this.uTxtPackingSize.Size = new System.Drawing.Size(222, 23);
+            this.uTxtPackingSize.TabIndex = 7;
+            // 
+            // uTxtDate
+            // 
+            this.uTxtDate.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.DateTime;
+            this.uTxtDate.Enabled = false;
+            this.uTxtDate.InputMask = "dd/mm/yyyy";
+            this.uTxtDate.Location = new System.Drawing.Point(389, 131);
+            this.uTxtDate.Name = "uTxtDate";
+            this.uTxtDate.ReadOnly = true;
+            this.uTxtDate.Size = new System.Drawing.Size(100, 22);
+            this.uTxtDate.TabIndex = 2;
+            this.uTxtDate.Text = "/";
+            // 
+            // ultraLabel6
+            // 
+            this.ultraLabel6.AutoSize = true;
+            this.ultraLabel6.Location = new System.Drawing.Point(389, 110);
+            this.ultraLabel6.Name = "ultraLabel6";
+            this.ultraLabel6.Size = new System.Drawing.Size(30, 16);
+            this.ultraLabel6.TabIndex = 66;
+            this.ultraLabel6.Text = "Date";
+            // 
+            // uTxtBatchNo
+            // 
+            appearance30.TextHAlignAsString = "Left";
+            this.uTxtBatchNo.Appearance = appearance30;
+            this.uTxtBatchNo.Enabled = false;
+            this.uTxtBatchNo.Location = new System.Drawing.Point(267, 131);
+            this.uTxtBatchNo.Name = "uTxtBatchNo";
+            this.uTxtBatchNo.ReadOnly = true;
+            this.uTxtBatchNo.Size = new System.Drawing.Size(100, 23);
+            this.uTxtBatchNo.TabIndex = 8;
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.AutoSize = true;
+            this.ultraLabel2.Location = new System.Drawing.Point(267, 110);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(58, 16);
+            this.ultraLabel2.TabIndex = 61;
+            this.ultraLabel2.Text = "Batch No.";
+            // 
+            // ultraLabel4
+            // 
+            this.ultraLabel4.AutoSize = true;
+            this.ultraLabel4.Location = new System.Drawing.Point(141, 110);
+            this.ultraLabel4.Name = "ultraLabel4";
+            this.ultraLabel4.Size = new System.Drawing.Size(57, 16);
+            this.ultraLabel4.TabIndex = 58;
+            this.ultraLabel4.Text = "Exp. Date";
+            // 
+            // ultraLabel3
+            // 
+            this.ultraLabel3.AutoSize = true;
+            this.ultraLabel3.Location = new System.Drawing.Point(15, 110);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(58, 16);
+            this.ultraLabel3.TabIndex = 56;
+            this.ultraLabel3.Text = "Mfg. Date";
+            // 
+            // ultraLabel1
+            // 
+            this.ultraLabel1.AutoSize = true;
+            this.ultraLabel1.Location = new System.Drawing.Point(266, 59);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(72, 16);
+            this.ultraLabel1.TabIndex = 53;
+            this.ultraLabel1.Text = "Packing Size";
+            // 
+            // ulblRole
+            // 
+            this.ulblRole.AutoSize = true;
+            this.ulblRole.Location = new System.Drawing.Point(266, 9);
+            this.ulblRole.Name = "ulblRole";
+            this.ulblRole.Size = new System.Drawing.Size(48, 16);
+            this.ulblRole.TabIndex = 50;
+            this.ulblRole.Text = "Barcode";
+            // 
+            // ulblName
+            // 
+            this.ulblName.AutoSize = true;
+            this.ulblName.Location = new System.Drawing.Point(14, 59);
+            this.ulblName.Name = "ulblName";
+            this.ulblName.Size = new System.Drawing.Size(82, 16);
+            this.ulblName.TabIndex = 49;
+            this.ulblName.Text = "Product Name";
+            // 
+            // StockManagementForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(513, 470);
+            this.ControlBox = false;
+            this.Controls.Add(this.panelBody);
+            this.Controls.Add(this.uPanelBottom);
+            this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "StockManagementForm";
+            this.Text = "Stock Management";
+            this.Load += new System.EventHandler(this.StockManagementForm_Load);
+            this.Controls.SetChildIndex(this.uPanelBottom, 0);
+            this.Controls.SetChildIndex(this.panelBody, 0);
+            this.uPanelBottom.ClientArea.ResumeLayout(false);
+            this.uPanelBottom.ResumeLayout(false);
+            this.panelBody.ClientArea.ResumeLayout(false);
+            this.panelBody.ClientArea.PerformLayout();
+            this.panelBody.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uOptUsability)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtMfgDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtExpDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBarcode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtProductName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtPackingSize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtBatchNo)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraPanel uPanelBottom;
+        private Infragistics.Win.Misc.UltraPanel panelBody;
+        private Infragistics.Win.Misc.UltraButton uBtnClose;
+        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraLabel ulblName;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBatchNo;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit uTxtDate;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private Infragistics.Win.Misc.UltraButton uBtnReset;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtPackingSize;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtProductName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBarcode;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
+        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtExpDate;
+        private Infragistics.Win.Misc.UltraButton uBtnSave;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet uOptUsability;
+    }
+}

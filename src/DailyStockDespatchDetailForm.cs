@@ -6,9 +6,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using UACI.ServerData;
-using UACI.Services;
-using UACI.Utils;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace ICMSServerEdition
 {

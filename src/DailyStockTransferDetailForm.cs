@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Linq;
-using UACI.ServerData;
+using SELRADEX.ServerData;
 using Infragistics.Win.UltraWinGrid;
-using UACI.Services;
-using UACI.Utils;
+using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace ICMSServerEdition
 {

@@ -4,9 +4,9 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using UACI.Utils;
-using UACI.ServerData;
-using UACI.Services;
+using SELRADEX.Utils;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
 
 namespace ICMSServerEdition
 {

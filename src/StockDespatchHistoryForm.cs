@@ -11,7 +11,6 @@ using ICMSServerEdition.Properties;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using SELRADEX.Services;
-using SELRADEX.Utils.Messages;
 using SELRADEX.Utils;
 
 

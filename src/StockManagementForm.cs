@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using UACI.Utils;
-using UACI.ServerData;
-using UACI.Services;
+using SELRADEX.Utils;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
 
 namespace ICMSServerEdition
 {
@@ -160,12 +160,12 @@ namespace ICMSServerEdition
         private void SetBarcodeInfo(icms_product_barcode productbarcode)
         {
             uTxtBarcode.Tag = productbarcode.ID;
-            uTxtProductName.Text = productbarcode.icms_product_option.uaci_product_master.Name;
-            uTxtProductName.Tag = productbarcode.icms_product_option.uaci_product_master.ID;
+            uTxtProductName.Text = productbarcode.icms_product_option.selradex_product_master.Name;
+            uTxtProductName.Tag = productbarcode.icms_product_option.selradex_product_master.ID;
             // The text is the size, then the quantity per case in brackets, e.g. "1L (12)". It is
             // also part of the grouping key.
-            uTxtPackingSize.Text = productbarcode.icms_product_option.uaci_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.uaci_packingsize_master.QuantityPerCase.ToString() + ")";
-            uTxtPackingSize.Tag = productbarcode.icms_product_option.uaci_packingsize_master.ID;
+            uTxtPackingSize.Text = productbarcode.icms_product_option.selradex_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.selradex_packingsize_master.QuantityPerCase.ToString() + ")";
+            uTxtPackingSize.Tag = productbarcode.icms_product_option.selradex_packingsize_master.ID;
             uTxtMfgDate.Text = productbarcode.icms_product_option.MfgDate ;
             uTxtExpDate.Text = productbarcode.icms_product_option.ExpDate;
             uTxtBatchNo.Text = productbarcode.icms_product_option.BatchNo;

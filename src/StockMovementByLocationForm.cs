@@ -2,11 +2,11 @@ using System.Linq;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using UACI.Services;
-using UACI.Utils;
+using SELRADEX.Services;
+using SELRADEX.Utils;
 using System.Collections.Generic;
 using Microsoft.Reporting.WinForms;
-using UACI.ServerData;
+using SELRADEX.ServerData;
 using Infragistics.Win.UltraWinGrid;
 
 namespace ICMSServerEdition

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using UACI.ServerData;
-using UACI.Services;
-using UACI.Utils;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace ICMSServerEdition {
 	public class StockReceiveForm : BaseForm {
@@ -134,10 +134,10 @@ namespace ICMSServerEdition {
 		//...........................................................................
 		private void SetBarcodeInfo(icms_product_barcode productbarcode) {
 			uTxtBarcode.Tag = productbarcode.ID;
-			uTxtProductName.Text = productbarcode.icms_product_option.uaci_product_master.Name;
-			uTxtProductName.Tag = productbarcode.icms_product_option.uaci_product_master.ID;
-			uTxtPackingSize.Text = productbarcode.icms_product_option.uaci_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.uaci_packingsize_master.QuantityPerCase.ToString() + ")";
-			uTxtPackingSize.Tag = productbarcode.icms_product_option.uaci_packingsize_master.ID;
+			uTxtProductName.Text = productbarcode.icms_product_option.selradex_product_master.Name;
+			uTxtProductName.Tag = productbarcode.icms_product_option.selradex_product_master.ID;
+			uTxtPackingSize.Text = productbarcode.icms_product_option.selradex_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.selradex_packingsize_master.QuantityPerCase.ToString() + ")";
+			uTxtPackingSize.Tag = productbarcode.icms_product_option.selradex_packingsize_master.ID;
 			uTxtMfgDate.Text = productbarcode.icms_product_option.MfgDate;
 			uTxtExpDate.Text = productbarcode.icms_product_option.ExpDate;
 			uTxtBatchNo.Text = productbarcode.icms_product_option.BatchNo;

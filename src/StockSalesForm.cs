@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using UACI.ServerData;
-using UACI.Services;
-using UACI.Utils;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace ICMSServerEdition
 {
@@ -54,10 +54,10 @@ namespace ICMSServerEdition
 
         private void StockSalesForm_Load(object sender, EventArgs e)
         {
-            List<uaci_location_master> lLocation = LocationService.GetAllActiveByInventory(InventoryID);
+            List<selradex_location_master> lLocation = LocationService.GetAllActiveByInventory(InventoryID);
             // ID 0 is the placeholder. The location handler treats 0 as every active customer of
             // the inventory.
-            lLocation.Insert(0, new uaci_location_master() { Name = "--All Location --", ID = 0 });
+            lLocation.Insert(0, new selradex_location_master() { Name = "--All Location --", ID = 0 });
             uCmbLocation.DisplayMember = "Name";
             uCmbLocation.ValueMember = "ID";
             uCmbLocation.DataSource = lLocation;
@@ -68,13 +68,13 @@ namespace ICMSServerEdition
 
         private void uCmbLocation_ValueChanged(object sender, EventArgs e)
         {
-            List<uaci_customer_master> lCustomer = CustomerService.GetAllActiveByInventory(InventoryID);
+            List<selradex_customer_master> lCustomer = CustomerService.GetAllActiveByInventory(InventoryID);
             // Any real location narrows the customer list to that location.
             if ((long)uCmbLocation.Value > 0)
             {
                 lCustomer = CustomerService.GetAllActiveByLocation((long)uCmbLocation.Value);
             }
-            lCustomer.Insert(0, new uaci_customer_master() { Name = "--Please Select --", ID = 0 });
+            lCustomer.Insert(0, new selradex_customer_master() { Name = "--Please Select --", ID = 0 });
             uCmbCustomer.DisplayMember = "Name";
             uCmbCustomer.ValueMember = "ID";
             uCmbCustomer.DataSource = lCustomer;
@@ -152,10 +152,10 @@ namespace ICMSServerEdition
         private void SetBarcodeInfo(icms_product_barcode productbarcode)
         {
             uTxtBarcode.Tag = productbarcode.ID;
-            uTxtProductName.Text = productbarcode.icms_product_option.uaci_product_master.Name;
-            uTxtProductName.Tag = productbarcode.icms_product_option.uaci_product_master.ID;
-            uTxtPackingSize.Text = productbarcode.icms_product_option.uaci_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.uaci_packingsize_master.QuantityPerCase.ToString() + ")";
-            uTxtPackingSize.Tag = productbarcode.icms_product_option.uaci_packingsize_master.ID;
+            uTxtProductName.Text = productbarcode.icms_product_option.selradex_product_master.Name;
+            uTxtProductName.Tag = productbarcode.icms_product_option.selradex_product_master.ID;
+            uTxtPackingSize.Text = productbarcode.icms_product_option.selradex_packingsize_master.PackingSize + " (" + productbarcode.icms_product_option.selradex_packingsize_master.QuantityPerCase.ToString() + ")";
+            uTxtPackingSize.Tag = productbarcode.icms_product_option.selradex_packingsize_master.ID;
             uTxtMfgDate.Text = productbarcode.icms_product_option.MfgDate;
             uTxtExpDate.Text = productbarcode.icms_product_option.ExpDate;
             uTxtBatchNo.Text = productbarcode.icms_product_option.BatchNo;

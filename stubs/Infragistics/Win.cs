@@ -11,6 +11,22 @@ namespace Infragistics.Win
 
     public enum HAlign { Default, Left, Center, Right }
 
+    public enum DropDownStyle { Default, DropDown, DropDownList }
+
+    public enum UIElementBorderStyle { Default, None, Solid, Inset, Raised }
+
+    public enum UIElementButtonStyle { Default, Flat, FlatBorderless, Office2010Button }
+
+    /// <summary>Glyph set of check boxes and radio buttons; only stored.</summary>
+    public class GlyphInfoBase
+    {
+    }
+
+    public static class UIElementDrawParams
+    {
+        public static readonly GlyphInfoBase Office2010RadioButtonGlyphInfo = new GlyphInfoBase();
+    }
+
     /// <summary>Font settings of an appearance; only stored.</summary>
     public class FontData
     {
@@ -26,6 +42,7 @@ namespace Infragistics.Win
         private readonly FontData _fontData = new FontData();
 
         public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
         public Image Image { get; set; }
         public HAlign ImageHAlign { get; set; }

@@ -6,6 +6,7 @@ using Microsoft.Reporting.WinForms;
 using System.Linq;
 using SELRADEX.ServerData;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using SELRADEX.Services;
 using SELRADEX.Utils;
 

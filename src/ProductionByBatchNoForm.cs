@@ -10,6 +10,7 @@ using Microsoft.Reporting.WinForms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using SELRADEX.ServerData;
 

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using SELRADEX.ServerData;
 using ICMSServerEdition.Properties;
 using Infragistics.Win.UltraWinToolbars;

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using Microsoft.Reporting.WinForms;
 using SELRADEX.ServerData;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace ICMSServerEdition
 {

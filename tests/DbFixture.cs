@@ -34,6 +34,19 @@ namespace ICMSServerEdition.Tests
             }
         }
 
+        /// <summary>Runs SQL on the test database, with the arguments as @p0, @p1, ...</summary>
+        public static void Sql(string sql, params object[] args)
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ICMS"].ConnectionString))
+            using (var command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < args.Length; i++)
+                    command.Parameters.AddWithValue("p" + i, args[i]);
+                command.ExecuteNonQuery();
+            }
+        }
+
         private static void Execute(NpgsqlConnection connection, string sql)
         {
             using (var command = new NpgsqlCommand(sql, connection))

@@ -76,17 +76,51 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void AddButton(EditorButtonBase button)
         {
-            Button b = new Button { Dock = DockStyle.Right, Width = button.Width > 0 ? button.Width : 20, Cursor = Cursors.Default, TabStop = false };
-            if (button.Appearance != null && button.Appearance.Image != null)
-                b.Image = button.Appearance.Image;
-            else
-                b.Text = button.Caption;
+            EdgeButton b = new EdgeButton(button.Caption);
+            b.Dock = DockStyle.Right;
+            b.Width = button.Width > 0 ? button.Width : 20;
             b.Click += (s, e) =>
             {
                 if (EditorButtonClick != null)
                     EditorButtonClick(this, new EditorButtonEventArgs(button));
             };
             Controls.Add(b);
+        }
+
+        /// <summary>A small painted push button showing its caption (a WinForms Button that small
+        /// shows no text under Mono); the button's appearance image is not shown.</summary>
+        private class EdgeButton : Control
+        {
+            private bool _pushed;
+
+            public EdgeButton(string caption)
+            {
+                SetStyle(ControlStyles.Selectable, false);
+                SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+                BackColor = SystemColors.Control;
+                Cursor = Cursors.Default;
+                Text = caption;
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                _pushed = true;
+                Invalidate();
+                base.OnMouseDown(e);
+            }
+
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                _pushed = false;
+                Invalidate();
+                base.OnMouseUp(e);
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                ControlPaint.DrawButton(e.Graphics, ClientRectangle, _pushed ? ButtonState.Pushed : ButtonState.Normal);
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
         }
 
         public void BeginInit() { }
@@ -104,8 +138,9 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A drop-down list of value items, filled from <see cref="Items"/> or bound to a
-    /// list through DataSource, DisplayMember and ValueMember. ValueChanged fires whenever the
-    /// selected item changes; a rebind leaves nothing selected without firing it.</summary>
+    /// list through DataSource, DisplayMember and ValueMember. ValueChanged fires when the user
+    /// picks an item and whenever code selects one (even the same one again), so that reloads
+    /// cascade; a rebind, or a value that no item has, selects nothing without firing it.</summary>
     public class UltraComboEditor : Control, ISupportInitialize
     {
         private readonly ComboBox _combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
@@ -230,10 +265,9 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (index < 0 || index >= _items.Count)
                 index = -1;
-            bool changed = index != _selectedIndex;
             _selectedIndex = index;
             SyncCombo();
-            if (changed)
+            if (index >= 0)
                 OnValueChanged(EventArgs.Empty);
         }
 

@@ -46,6 +46,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set { base.Text = value; }
         }
 
+        /// <summary>Puts the caret at the start while nothing is entered, wherever the click was.</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (Text.Length == 0)
+                Select(0, 0);
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }

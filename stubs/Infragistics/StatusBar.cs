@@ -115,7 +115,7 @@ namespace Infragistics.Win.UltraWinStatusBar
             if (_item is ToolStripStatusLabel)
             {
                 _item.Text = _text;
-                _item.AutoSize = SizingMode == PanelSizingMode.Automatic;
+                _item.AutoSize = SizingMode != PanelSizingMode.Fixed;
             }
             _item.Width = _width;
             _item.Visible = _visible;

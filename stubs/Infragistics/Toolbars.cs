@@ -389,7 +389,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 var page = BuildTab(tab);
                 page.Visible = pages.Count == 0;
                 pages.Add(page);
-                var header = new ToolStripButton(tab.Caption) { Checked = page.Visible };
+                var header = new ToolStripButton(tab.Caption) { Checked = pages.Count == 1 };
                 header.Click += (s, e) =>
                 {
                     foreach (var p in pages)

@@ -34,8 +34,8 @@ namespace ICMSServerEdition.Tests
             }
         }
 
-        /// <summary>Runs SQL on the test database, with the arguments as @p0, @p1, ...</summary>
-        public static void Sql(string sql, params object[] args)
+        /// <summary>Runs SQL on the test database, with the arguments as @p0, @p1, ...; gives the first value.</summary>
+        public static object Sql(string sql, params object[] args)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ICMS"].ConnectionString))
             using (var command = new NpgsqlCommand(sql, connection))
@@ -43,7 +43,7 @@ namespace ICMSServerEdition.Tests
                 connection.Open();
                 for (int i = 0; i < args.Length; i++)
                     command.Parameters.AddWithValue("p" + i, args[i]);
-                command.ExecuteNonQuery();
+                return command.ExecuteScalar();
             }
         }
 

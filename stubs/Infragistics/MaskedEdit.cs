@@ -35,13 +35,16 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        public override string Text
+        /// <summary>Hides, not overrides, the control's Text: Mono's own typing code reads that one,
+        /// which holds the prompt characters while keys are typed.</summary>
+        public new string Text
         {
             get
             {
-                if (!string.IsNullOrEmpty(Mask) && MaskedTextProvider != null && MaskedTextProvider.AssignedEditPositionCount == 0)
-                    return string.Empty;
-                return base.Text.TrimEnd();
+                MaskedTextProvider provider = string.IsNullOrEmpty(Mask) ? null : MaskedTextProvider;
+                if (provider == null)
+                    return base.Text.TrimEnd();
+                return provider.AssignedEditPositionCount == 0 ? string.Empty : provider.ToString(false, true).TrimEnd();
             }
             set { base.Text = value; }
         }

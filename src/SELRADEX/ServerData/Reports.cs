@@ -15,16 +15,9 @@ namespace SELRADEX.ServerData
         public int Quantity { get; set; }
     }
 
-    public class icmsse_usp_production_by_daterange_Result
+    /// <summary>The same rows, for a date range.</summary>
+    public class icmsse_usp_production_by_daterange_Result : icmsse_usp_production_by_batchno_Result
     {
-        public DateTime Date { get; set; }
-        public string Inventory { get; set; }
-        public string ProductName { get; set; }
-        public string PackingSize { get; set; }
-        public string BatchNo { get; set; }
-        public string MfgDate { get; set; }
-        public string ExpDate { get; set; }
-        public int Quantity { get; set; }
     }
 
     /// <summary>Units sold on the day, per order and batch.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using SELRADEX.ServerData;
 
@@ -31,6 +32,21 @@ namespace SELRADEX.Services
         private const string ProductionGroup = "GROUP BY t.transaction_date, i.name, p.name, s.packing_size, o.batch_no, o.mfg_date, o.exp_date " +
             "ORDER BY t.transaction_date, i.name, p.name, s.packing_size, o.batch_no";
 
+        private static T ProductionRow<T>(IDataRecord r) where T : icmsse_usp_production_by_batchno_Result, new()
+        {
+            return new T
+            {
+                Date = r.Get<DateTime>("transaction_date"),
+                Inventory = r.Get<string>("inventory"),
+                ProductName = r.Get<string>("product_name"),
+                PackingSize = r.Get<string>("packing_size"),
+                BatchNo = r.Get<string>("batch_no"),
+                MfgDate = r.Get<string>("mfg_date"),
+                ExpDate = r.Get<string>("exp_date"),
+                Quantity = r.Get<int>("quantity")
+            };
+        }
+
         private static long[] Ids(string ids)
         {
             return (ids ?? "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).Select(long.Parse).ToArray();
@@ -44,33 +60,13 @@ namespace SELRADEX.Services
         public static List<icmsse_usp_production_by_batchno_Result> GetProductionByBatchNo(string batchNo, string inventoryIds, string productIds)
         {
             return Db.Query(Production + "AND o.batch_no = @p0 AND t.inventory_id = ANY(@p1) AND o.product_id = ANY(@p2) " + ProductionGroup,
-                r => new icmsse_usp_production_by_batchno_Result
-                {
-                    Date = r.Get<DateTime>("transaction_date"),
-                    Inventory = r.Get<string>("inventory"),
-                    ProductName = r.Get<string>("product_name"),
-                    PackingSize = r.Get<string>("packing_size"),
-                    BatchNo = r.Get<string>("batch_no"),
-                    MfgDate = r.Get<string>("mfg_date"),
-                    ExpDate = r.Get<string>("exp_date"),
-                    Quantity = r.Get<int>("quantity")
-                }, batchNo, Ids(inventoryIds), Ids(productIds));
+                ProductionRow<icmsse_usp_production_by_batchno_Result>, batchNo, Ids(inventoryIds), Ids(productIds));
         }
 
         public static List<icmsse_usp_production_by_daterange_Result> GetProductionByDaterange(DateTime? startDate, DateTime? endDate, string inventoryIds, string productIds)
         {
             return Db.Query(Production + "AND t.transaction_date BETWEEN @p0::date AND @p1::date AND t.inventory_id = ANY(@p2) AND o.product_id = ANY(@p3) " + ProductionGroup,
-                r => new icmsse_usp_production_by_daterange_Result
-                {
-                    Date = r.Get<DateTime>("transaction_date"),
-                    Inventory = r.Get<string>("inventory"),
-                    ProductName = r.Get<string>("product_name"),
-                    PackingSize = r.Get<string>("packing_size"),
-                    BatchNo = r.Get<string>("batch_no"),
-                    MfgDate = r.Get<string>("mfg_date"),
-                    ExpDate = r.Get<string>("exp_date"),
-                    Quantity = r.Get<int>("quantity")
-                }, startDate, endDate, Ids(inventoryIds), Ids(productIds));
+                ProductionRow<icmsse_usp_production_by_daterange_Result>, startDate, endDate, Ids(inventoryIds), Ids(productIds));
         }
 
         /// <summary>Units sold (status 5) on the date, per inventory, customer, order and batch.</summary>

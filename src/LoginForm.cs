@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using SELRADEX.ServerData;
 using SELRADEX.Services;
@@ -63,7 +62,8 @@ namespace ICMSServerEdition
 
         private void uBtnCancel_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            // The main window is still loading behind this dialog, so the process itself is ended.
+            Environment.Exit(0);
         }
     }
 }

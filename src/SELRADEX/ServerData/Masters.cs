@@ -50,7 +50,6 @@ namespace SELRADEX.ServerData
     {
         public long ID { get; set; }
         public string Name { get; set; }
-        public string UserName { get; set; }
     }
 
     public class selradex_user_menu_priviledge

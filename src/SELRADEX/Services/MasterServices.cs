@@ -139,8 +139,8 @@ namespace SELRADEX.Services
         /// <summary>The active user with this user name and password, or null.</summary>
         public static selradex_user_master Login(string userName, string password)
         {
-            return Db.Single("SELECT id, name, user_name FROM selradex_user_master WHERE is_active AND user_name = @p0 AND password = @p1",
-                r => new selradex_user_master { ID = r.Get<long>("id"), Name = r.Get<string>("name"), UserName = r.Get<string>("user_name") },
+            return Db.Single("SELECT id, name FROM selradex_user_master WHERE is_active AND user_name = @p0 AND password = @p1",
+                r => new selradex_user_master { ID = r.Get<long>("id"), Name = r.Get<string>("name") },
                 userName, password);
         }
     }

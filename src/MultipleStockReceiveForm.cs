@@ -45,6 +45,7 @@ namespace ICMSServerEdition
             {
                 uTxtFile.Text = dialog.FileName;
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -58,8 +59,17 @@ namespace ICMSServerEdition
 
             string filePath = uTxtFile.Text;
             // Every line is one barcode, untrimmed. An empty file runs no iterations and just
-            // resets the form.
-            List<string> BarcodeList = File.ReadLines(filePath).ToList();
+            // resets the form. A file that cannot be read is reported, and its path stays.
+            List<string> BarcodeList;
+            try
+            {
+                BarcodeList = File.ReadLines(filePath).ToList();
+            }
+            catch (Exception ex)
+            {
+                ShowError(ex.Message);
+                return;
+            }
 
             // Progress Bar
             uStatusBar.Panels["ProgressBarLoader"].Visible = uStatusBar.Panels["LoaderMessage"].Visible = true;

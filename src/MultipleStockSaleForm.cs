@@ -42,14 +42,21 @@ namespace ICMSServerEdition {
             if (oDlg.ShowDialog(this) != System.Windows.Forms.DialogResult.Cancel) {
                 uTxtFile.Text = oDlg.FileName;
             }
+            oDlg.Dispose();
         }
 
         private void uBtnImport_Click(object sender, EventArgs e) {
             if (!IsVaid) return;
             string fileName = uTxtFile.Text;
             // The whole file is read up front so the line count can size the progress bar. Blank
-            // lines count too.
-            List<string> Barcodes = File.ReadLines(fileName).ToList();
+            // lines count too. A file that cannot be read is reported, and its path stays.
+            List<string> Barcodes;
+            try {
+                Barcodes = File.ReadLines(fileName).ToList();
+            } catch (Exception ex) {
+                ShowError(ex.Message);
+                return;
+            }
             uStatusBar.Panels["ProgressBarLoader"].Visible = uStatusBar.Panels["LoaderMessage"].Visible = true;
             uStatusBar.Panels["LoaderMessage"].Text = "Please wait while uploading.";
             uStatusBar.Panels["ProgressBarLoader"].ProgressBarInfo.Maximum =Barcodes.Count();

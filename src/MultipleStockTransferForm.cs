@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,6 +39,7 @@ namespace ICMSServerEdition
             {
                 this.uTxtFile.Text = browser.FileName;
             }
+            browser.Dispose();
         }
 
         private void uBtnImport_Click(object sender, EventArgs e)
@@ -48,7 +50,17 @@ namespace ICMSServerEdition
             }
 
             var file = this.uTxtFile.Text;
-            var data = File.ReadLines(file).ToList();
+            // A file that cannot be read is reported, and its path stays.
+            List<string> data;
+            try
+            {
+                data = File.ReadLines(file).ToList();
+            }
+            catch (Exception ex)
+            {
+                this.ShowError(ex.Message);
+                return;
+            }
 
             this.uStatusBar.Panels["ProgressBarLoader"].Visible = this.uStatusBar.Panels["LoaderMessage"].Visible = true;
             this.uStatusBar.Panels["LoaderMessage"].Text = "Please wait while uploading.";

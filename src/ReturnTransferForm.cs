@@ -51,14 +51,16 @@ namespace ICMSServerEdition
         public ReturnTransferForm()
         {
             InitializeComponent();
+            // A barcode changed after its lookup loses the ID found for it, so Save looks it up again.
+            uTxtBarcode.TextChanged += (s, e) => uTxtBarcode.Tag = 0;
         }
 
         #endregion
         #region PROPERTIES
 
         /// <summary>
-        /// Each read shows a warning and moves focus on failure. It checks only that barcode text
-        /// exists, not that the scan passed validation.
+        /// Each read shows a warning and moves focus on failure. A barcode not yet looked up is
+        /// looked up, and the save waits for the next click.
         /// </summary>
         public bool IsVaid
         {
@@ -75,6 +77,12 @@ namespace ICMSServerEdition
                 {
                     ShowWarning("Please scan or enter barcode.");
                     uTxtBarcode.Focus();
+                    return false;
+                }
+
+                if (!(uTxtBarcode.Tag is long))
+                {
+                    ValidateBarcode();
                     return false;
                 }
 

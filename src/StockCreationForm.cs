@@ -126,7 +126,7 @@ namespace ICMSServerEdition
                     ShowWarning("Please enter quantity (case).");
                     return false;
                 }
-                if (Convert.ToInt32(uTxtQuantity.Text) <= 0)
+                if (!int.TryParse(uTxtQuantity.Text, out int quantity) || quantity <= 0)
                 {
                     ShowWarning("Quantity should be greater than zero.");
                     return false;

@@ -16,6 +16,8 @@ namespace ICMSServerEdition
         public StockManagementForm()
         {
             InitializeComponent();
+            // A barcode changed after its lookup loses the ID found for it, so Save looks it up again.
+            uTxtBarcode.TextChanged += (s, e) => uTxtBarcode.Tag = 0;
         }
 
         /// <summary>
@@ -36,6 +38,13 @@ namespace ICMSServerEdition
                 {
                     ShowWarning("Please scan or enter barcode.");
                     uTxtBarcode.Focus();
+                    return false;
+                }
+                // Tag holds a long only after a lookup: an unchecked barcode is looked up here, and
+                // Save is pressed again once its details show.
+                else if (!(uTxtBarcode.Tag is long))
+                {
+                    ValidateBarcode();
                     return false;
                 }
                 else

@@ -35,6 +35,8 @@ namespace ICMSServerEdition {
 		//...........................................................................
 		public StockReceiveForm() {
 			InitializeComponent();
+			// A barcode changed after its lookup loses the ID found for it, so Save looks it up again.
+			uTxtBarcode.TextChanged += (s, e) => uTxtBarcode.Tag = 0;
 		}
 
 		//...........................................................................

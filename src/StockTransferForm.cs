@@ -18,6 +18,8 @@ namespace ICMSServerEdition
         public StockTransferForm()
         {
             InitializeComponent();
+            // A barcode changed after its lookup loses the ID found for it, so Save looks it up again.
+            this.uTxtBarcode.TextChanged += (s, e) => this.uTxtBarcode.Tag = 0;
         }
         #endregion
 
@@ -44,6 +46,13 @@ namespace ICMSServerEdition
                 {
                     this.ShowWarning("Please scan or enter barcode.");
                     this.uTxtBarcode.Focus();
+                    return false;
+                }
+                // Tag holds a long only after a lookup: an unchecked barcode is looked up here, and
+                // Save is pressed again once its details show.
+                else if (!(this.uTxtBarcode.Tag is long))
+                {
+                    this.ValidateBarcode();
                     return false;
                 }
 

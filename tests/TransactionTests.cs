@@ -56,6 +56,17 @@ namespace ICMSServerEdition.Tests
             }
         }
 
+        /// <summary>Scans the first barcode, types the second over it and clicks Save twice without
+        /// Enter: the first Save looks the typed barcode up, the second saves it.</summary>
+        private static void RetypeAndSave(BaseForm form, string scanned, string typed)
+        {
+            var box = Ui.Find<Control>(form, "uTxtBarcode");
+            Ui.Scan(box, scanned);
+            box.Text = typed;
+            Ui.Click(form, "uBtnSave");
+            Ui.Click(form, "uBtnSave");
+        }
+
         private static string Labels()
         {
             string file = ConfigurationManager.AppSettings["BarcodePrinter"];
@@ -75,6 +86,9 @@ namespace ICMSServerEdition.Tests
                 Ui.Find<Control>(form, "uTxtMfgDate").Text = "102026";
                 Assert.Equal("04/2028", Ui.Find<Control>(form, "uTxtExpDate").Text);
                 Ui.Find<Control>(form, "uTxtBatchNo").Text = "7001";
+                Ui.Find<Control>(form, "uTxtQuantity").Text = "3 cases";
+                Ui.Click(form, "uBtnSave");
+                Assert.Equal(new[] { "Quantity should be greater than zero." }, ui.Messages);
                 Ui.Find<Control>(form, "uTxtQuantity").Text = "3";
                 Ui.Click(form, "uBtnSave");
 
@@ -142,7 +156,8 @@ namespace ICMSServerEdition.Tests
             {
                 var form = ui.Open<StockTransferForm>("Stock Transfer");
                 Ui.Find<UltraComboEditor>(form, "uCmbInventory").Value = 3L;
-                ScanAndSave(form, barcodes);
+                RetypeAndSave(form, barcodes[1], barcodes[0]);
+                ScanAndSave(form, barcodes[1]);
                 Assert.Empty(ui.Messages);
                 AssertUnit(barcodes[0], 3, 3);
                 AssertUnit(barcodes[1], 3, 3);
@@ -153,29 +168,33 @@ namespace ICMSServerEdition.Tests
         [Fact]
         public void Stock_receive_takes_in_a_unit_in_transit_to_this_inventory()
         {
-            var barcode = Units(1, 2, 10)[0];
+            var barcodes = Units(2, 2, 10);
             using (var ui = new Ui())
             {
                 ui.Inventory.SelectedIndex = 1;
                 var form = ui.Open<StockReceiveForm>("Stock Receive");
-                ScanAndSave(form, barcode);
-                AssertUnit(barcode, 2, 3);
-                Assert.Equal("Mineral Water 250 ml (24) x1", Tally(form));
+                RetypeAndSave(form, barcodes[1], barcodes[0]);
+                ScanAndSave(form, barcodes[1]);
+                AssertUnit(barcodes[0], 2, 3);
+                AssertUnit(barcodes[1], 2, 3);
+                Assert.Equal("Mineral Water 250 ml (24) x2", Tally(form));
             }
         }
 
         [Fact]
         public void Sale_out_sells_the_unit_to_the_customer()
         {
-            var barcode = Units(1)[0];
+            var barcodes = Units(2);
             using (var ui = new Ui())
             {
                 var form = ui.Open<StockSalesForm>("Sale Out");
                 Ui.Find<UltraComboEditor>(form, "uCmbCustomer").Value = 1L;
-                ScanAndSave(form, barcode);
-                AssertUnit(barcode, 1, 5);
-                Assert.Equal("Mineral Water 250 ml (24) x1", Tally(form));
-                Assert.Equal(1L, DbFixture.Sql("SELECT COUNT(*) FROM icms_stock_transaction WHERE barcode = @p0 AND status_id = 5 AND customer_id = 1", barcode));
+                RetypeAndSave(form, barcodes[1], barcodes[0]);
+                ScanAndSave(form, barcodes[1]);
+                AssertUnit(barcodes[0], 1, 5);
+                AssertUnit(barcodes[1], 1, 5);
+                Assert.Equal("Mineral Water 250 ml (24) x2", Tally(form));
+                Assert.Equal(1L, DbFixture.Sql("SELECT COUNT(*) FROM icms_stock_transaction WHERE barcode = @p0 AND status_id = 5 AND customer_id = 1", barcodes[0]));
             }
         }
 
@@ -188,7 +207,8 @@ namespace ICMSServerEdition.Tests
             {
                 var form = ui.Open<ReturnTransferForm>("Return Transfer");
                 Ui.Find<UltraComboEditor>(form, "uCmbInventory").Value = 2L;
-                ScanAndSave(form, inStock, returned);
+                RetypeAndSave(form, returned, inStock);
+                ScanAndSave(form, returned);
                 AssertUnit(inStock, 2, 11);
                 AssertUnit(returned, 2, 11);
                 Assert.Equal("Stock Transfer Out", ProductBarcodeService.GetBarcodeHistory(inStock)[1].Status);
@@ -200,14 +220,16 @@ namespace ICMSServerEdition.Tests
         [Fact]
         public void Return_receive_takes_back_a_unit_in_return_transit()
         {
-            var barcode = Units(1, 2, 11)[0];
+            var barcodes = Units(2, 2, 11);
             using (var ui = new Ui())
             {
                 ui.Inventory.SelectedIndex = 1;
                 var form = ui.Open<ReturnReceiveForm>("Return Receive");
-                ScanAndSave(form, barcode);
-                AssertUnit(barcode, 2, 6);
-                Assert.Equal("Mineral Water 250 ml (24) x1", Tally(form));
+                RetypeAndSave(form, barcodes[1], barcodes[0]);
+                ScanAndSave(form, barcodes[1]);
+                AssertUnit(barcodes[0], 2, 6);
+                AssertUnit(barcodes[1], 2, 6);
+                Assert.Equal("Mineral Water 250 ml (24) x2", Tally(form));
             }
         }
 
@@ -220,7 +242,7 @@ namespace ICMSServerEdition.Tests
                 var form = ui.Open<StockManagementForm>("Manage Returned Item");
                 var usability = Ui.Find<UltraOptionSet>(form, "uOptUsability");
                 usability.CheckedIndex = 0;
-                ScanAndSave(form, barcodes[0]);
+                RetypeAndSave(form, barcodes[1], barcodes[0]);
                 usability.CheckedIndex = 2;
                 ScanAndSave(form, barcodes[1]);
                 AssertUnit(barcodes[0], 1, 8);
@@ -279,6 +301,25 @@ namespace ICMSServerEdition.Tests
                 Assert.Empty(ui.Messages);
                 AssertUnit(barcodes[0], 1, 5);
                 AssertUnit(barcodes[1], 1, 5);
+            }
+        }
+
+        [Fact]
+        public void Imports_report_a_file_that_cannot_be_read()
+        {
+            using (var ui = new Ui())
+            {
+                foreach (var caption in new[] { "Multiple Stock Transfer", "Multiple Stock Receive", "Multiple Stock Sale" })
+                {
+                    var form = ui.Open<BaseForm>(caption);
+                    foreach (var combo in new[] { "uCmbInventory", "uCmbCustomer" }.SelectMany(n => form.Controls.Find(n, true)))
+                        ((UltraComboEditor)combo).SelectedIndex = 1;
+                    Ui.Find<Control>(form, "uTxtFile").Text = "/no/such/barcodes.txt";
+                    Ui.Click(form, "uBtnImport");
+                    Assert.Equal("/no/such/barcodes.txt", Ui.Find<Control>(form, "uTxtFile").Text);
+                }
+                Assert.Equal(3, ui.Messages.Count);
+                Assert.All(ui.Messages, m => Assert.Contains("/no/such/barcodes.txt", m));
             }
         }
 

@@ -97,11 +97,10 @@ namespace ICMSServerEdition
 
                 if (val) { e.Cell.SetValue(false, true); }
                 else { e.Cell.SetValue(true, true); }
-            }
 
-            // This runs on any cell click, not only the checkbox, and reloads products, so earlier
-            // product ticks are lost.
-            this.BindProducts();
+                // Only a changed category tick reloads the products, and ticks them all again.
+                this.BindProducts();
+            }
         }
 
         private void chkProducts_CheckStateChanged(object sender, EventArgs e)

@@ -78,11 +78,10 @@ namespace ICMSServerEdition
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
-            }
 
-            // This runs on any click in the grid, not only on the check box, so the product list
-            // is rebuilt each time.
-            BindProducts();
+                // Only a changed category tick rebuilds the product list.
+                BindProducts();
+            }
         }
 
         #endregion

@@ -122,10 +122,10 @@ namespace ICMSServerEdition
                 {
                     e.Cell.SetValue(true, true);
                 }
+                // Only a changed product tick reloads packing sizes and batch numbers and ticks
+                // them all again.
+                BindPackingSizes();
             }
-            // Runs for a click on any cell, not only the check box, so every product click reloads
-            // packing sizes and batch numbers and ticks them all again.
-            BindPackingSizes();
         }
 
         private void chkPackingSizes_CheckStateChanged(object sender, EventArgs e)
@@ -150,8 +150,8 @@ namespace ICMSServerEdition
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindBatchNos();
             }
-            BindBatchNos();
         }
 
         private void chkBatchNos_CheckStateChanged(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using SELRADEX.ServerData;
@@ -55,6 +56,14 @@ namespace ICMSServerEdition.Tests
                 row.Cells["Check"].Value = keys.Contains(Convert.ToString(row.Cells[grid == "ugBatchNos" ? "Key" : "ID"].Value));
         }
 
+        /// <summary>Clicks the first row's cell of this column, beside its check box, as the grid reports a click.</summary>
+        private static void ClickCell(Form report, string grid, string column)
+        {
+            var view = Ui.Find<UltraGrid>(report, grid);
+            var clickCell = (ClickCellEventHandler)typeof(UltraGrid).GetField("ClickCell", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            clickCell(view, new ClickCellEventArgs(view.Rows[0].Cells[column]));
+        }
+
         /// <summary>Clicks Preview, checks the parameter shown, gives the rows. Show(report) from an MDI child makes the main window the viewer's owner.</summary>
         private static List<T> Preview<T>(Ui ui, Form report, string param)
         {
@@ -81,6 +90,10 @@ namespace ICMSServerEdition.Tests
                 var report = ui.Open<ProductionByBatchNoForm>("Production By BatchNo");
                 Ui.Find<Control>(report, "uTxtBatchNo").Text = "9101";
                 Tick(report, "ugInventories", "1");
+                Tick(report, "ugProducts", "1");
+                // A click on a category's name leaves the ticked products as they are.
+                ClickCell(report, "ugCategories", "Name");
+                Assert.Equal(new object[] { true, false }, Ui.Find<UltraGrid>(report, "ugProducts").Rows.Select(r => r.Cells["Check"].Value));
                 var rows = Preview<icmsse_usp_production_by_batchno_Result>(ui, report, "");
                 Assert.Equal(new[] { (day, "Factory", "Mango Juice", "UA1-9101", "01/2031", "07/2032", 3) },
                     rows.Select(r => (r.Date, r.Inventory, r.ProductName, r.BatchNo, r.MfgDate, r.ExpDate, r.Quantity)));
@@ -100,6 +113,7 @@ namespace ICMSServerEdition.Tests
                 var report = ui.Open<ProductionByDateRangeForm>("Production By Date Range");
                 Dates(report, day, day.AddDays(1));
                 Tick(report, "ugProducts", "1");
+                ClickCell(report, "ugCategories", "Name");
                 var rows = Preview<icmsse_usp_production_by_daterange_Result>(ui, report, "Date Range: 02/01/2031-03/01/2031");
                 Assert.Equal(new[] { (day, "Factory", "1 ltr", "UA1-9201", 2), (day.AddDays(1), "City Depot", "1 ltr", "UA1-9202", 4) },
                     rows.Select(r => (r.Date, r.Inventory, r.PackingSize, r.BatchNo, r.Quantity)));
@@ -157,6 +171,8 @@ namespace ICMSServerEdition.Tests
                 var report = ui.Open<StockDespatchHistoryForm>("Stock Dispatch History");
                 Dates(report, day, day.AddDays(1));
                 Tick(report, "ugBatchNos", "UA1-9501");
+                ClickCell(report, "ugProducts", "Name");
+                ClickCell(report, "ugPackingSizes", "PackingSize");
                 var rows = Preview<icmsse_usp_stock_despatch_history_Result>(ui, report, "Date Range: 08/01/2031-09/01/2031");
                 Assert.Equal(new[] { (day, "City Mart", "UA1-9501", 1), (day.AddDays(1), "City Mart", "UA1-9501", 2) },
                     rows.Select(r => (r.Date, r.Customer, r.BatchNo, r.Quantity)));

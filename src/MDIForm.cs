@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinToolbars;
 using SELRADEX.ServerData;
 using SELRADEX.Services;
 using SELRADEX.Utils;
-using System.IO;
 
 namespace ICMSServerEdition
 {
@@ -38,8 +37,7 @@ namespace ICMSServerEdition
         {
             // The style library is loaded before InitializeComponent so the controls are created
             // with it applied.
-            Stream str = StyleLibrary.ICMSServerIsl;
-            StyleManager.Load(str);
+            StyleManager.Load(StyleLibrary.ICMSServerIsl);
 
             Application.EnableVisualStyles();
             InitializeComponent();
@@ -274,7 +272,7 @@ namespace ICMSServerEdition
             ButtonTool buttonTool26 = new ButtonTool("Multiple Stock Receive");
             ButtonTool buttonTool27 = new ButtonTool("Multiple Stock Sale");
             TextBoxTool textBoxTool2 = new TextBoxTool("lblLoggedInUser");
-            ComboBoxTool cmbCompany = new ComboBoxTool("CmbInventory");
+            ComboBoxTool comboBoxTool1 = new ComboBoxTool("CmbInventory");
             PopupMenuTool popupMenuTool5 = new PopupMenuTool("Production");
             ButtonTool buttonTool20 = new ButtonTool("Production By BatchNo");
             ButtonTool buttonTool21 = new ButtonTool("Production By Date Range");
@@ -362,7 +360,7 @@ namespace ICMSServerEdition
             Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
             ComboBoxTool comboBoxTool2 = new ComboBoxTool("CmbInventory");
             Infragistics.Win.ValueList valueList1 = new Infragistics.Win.ValueList(0);
-            TextBoxTool textBoxToolProductionByDateRangeBulk = new TextBoxTool("lblLoggedInUser");
+            TextBoxTool textBoxTool1 = new TextBoxTool("lblLoggedInUser");
             ButtonTool buttonTool71 = new ButtonTool("Barcode Tracker");
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             ButtonTool buttonTool72 = new ButtonTool("Production By Date Range (Bulk)");
@@ -444,10 +442,10 @@ namespace ICMSServerEdition
             ribbonGroup4});
             this.mainToolBarsManager.Ribbon.NonInheritedRibbonTabs.AddRange(new Infragistics.Win.UltraWinToolbars.RibbonTab[] {
             ribbonTab1});
-            cmbCompany.InstanceProps.IsFirstInGroup = true;
+            comboBoxTool1.InstanceProps.IsFirstInGroup = true;
             this.mainToolBarsManager.Ribbon.QuickAccessToolbar.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             textBoxTool2,
-            cmbCompany});
+            comboBoxTool1});
             this.mainToolBarsManager.Ribbon.Visible = true;
             this.mainToolBarsManager.ShowFullMenusDelay = 500;
             popupMenuTool5.SharedPropsInternal.Caption = "Production";
@@ -572,7 +570,7 @@ namespace ICMSServerEdition
             buttonTool70.SharedPropsInternal.Caption = "Daily Stock Despatch Detail";
             comboBoxTool2.SharedPropsInternal.Caption = "cmbInventory";
             comboBoxTool2.ValueList = valueList1;
-            textBoxToolProductionByDateRangeBulk.SharedPropsInternal.Caption = "lblLoggedInUser";
+            textBoxTool1.SharedPropsInternal.Caption = "lblLoggedInUser";
             appearance29.Image = global::ICMSServerEdition.Properties.Resources.barcode_scanner;
             buttonTool71.SharedPropsInternal.AppearancesLarge.Appearance = appearance29;
             buttonTool71.SharedPropsInternal.Caption = "Barcode Tracker";
@@ -627,7 +625,7 @@ namespace ICMSServerEdition
             buttonTool69,
             buttonTool70,
             comboBoxTool2,
-            textBoxToolProductionByDateRangeBulk,
+            textBoxTool1,
             buttonTool71,
             buttonTool72,
             buttonTool73,

@@ -14,10 +14,9 @@ namespace ICMSServerEdition
         [STAThread]
         private static void Main()
         {
-            var stream = StyleLibrary.ICMSServerIsl;
             // The style library is loaded before the main form is created, so its controls are
             // styled from the start.
-            StyleManager.Load(stream);
+            StyleManager.Load(StyleLibrary.ICMSServerIsl);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MDIForm());

@@ -131,7 +131,7 @@ namespace ICMSServerEdition
             if ((int)uTxtBatchNo.Tag == 1
                 || (int)uTxtBatchNo.Tag == 3)
             {
-                transactionTypeID = 2;
+                transactionTypeID = (int)StatusType.StockTransfer;
             }
 
             string transactionId = uTxtDate.Tag.ToString();
@@ -139,16 +139,12 @@ namespace ICMSServerEdition
             // Stock leaves this inventory first. The move into the destination as type 11 is
             // written only if this call returns true. If either call returns false, the scan stays
             // on screen and the list is not changed.
-            bool block1 = TransactionService.StockTransaction(transactionId, Common.ConvertToDate(uTxtDate.Text), null, InventoryID.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, transactionTypeID, UserID);
-
-            if (!block1)
+            if (!TransactionService.StockTransaction(transactionId, Common.ConvertToDate(uTxtDate.Text), null, InventoryID.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, transactionTypeID, UserID))
             {
                 return;
             }
 
-            bool block2 = TransactionService.StockTransaction(transactionId, Common.ConvertToDate(uTxtDate.Text), null, (long)uCmbInventory.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, 11, UserID);
-
-            if (!block2)
+            if (!TransactionService.StockTransaction(transactionId, Common.ConvertToDate(uTxtDate.Text), null, (long)uCmbInventory.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, (int)EnumStockStatus.Return, UserID))
             {
                 return;
             }
@@ -229,7 +225,7 @@ namespace ICMSServerEdition
                 uTxtBarcode.Text = string.Empty;
                 uTxtBarcode.Focus();
             }
-            else if (productBarcode.LastInventoryID == (long)uCmbInventory.Value && productBarcode.LastStatusID == 11)
+            else if (productBarcode.LastInventoryID == (long)uCmbInventory.Value && productBarcode.LastStatusID == (int)EnumStockStatus.Return)
             {
                 ShowError("This product already scanned.");
                 uTxtBarcode.Text = string.Empty;

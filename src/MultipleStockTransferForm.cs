@@ -82,16 +82,15 @@ namespace ICMSServerEdition
                     // InitializeControls, so one import posts under a single entry.
                     var entry = string.IsNullOrEmpty(this.uTxtChallanNo.Text) ? this.uTxtChallanNo.Tag.ToString() : this.uTxtChallanNo.Text;
                     // This is the outgoing entry at the current inventory, with status 4 or 13
-                    // from uCmbStatus. uTxtFile.Tag holds the product ID that ValidateBarcode just
+                    // from uCmbStatus. uTxtFile.Tag holds the barcode ID that ValidateBarcode just
                     // set, so this call must follow it.
-                    var insert = TransactionService.StockTransaction(entry, this.uTxtDate.Text.ConvertToDate(), null, this.InventoryID.Value, (long)this.uTxtFile.Tag, row, decimal.One, (int)this.uCmbStatus.Value, this.UserID);
-                    if (insert)
+                    if (TransactionService.StockTransaction(entry, this.uTxtDate.Text.ConvertToDate(), null, this.InventoryID.Value, (long)this.uTxtFile.Tag, row, decimal.One, (int)this.uCmbStatus.Value, this.UserID))
                     {
                         this.DispayInfo(this.InventoryID.Value, (long)this.uTxtFile.Tag);
                         // The receiving entry at the destination is written only if the outgoing
                         // one succeeded. Its status 10 is what ValidateBarcode reports as already
                         // scanned.
-                        var exit = TransactionService.StockTransaction(entry, this.uTxtDate.Text.ConvertToDate(), null, (long)this.uCmbInventory.Value, (long)this.uTxtFile.Tag, row, decimal.One, 10, this.UserID);
+                        TransactionService.StockTransaction(entry, this.uTxtDate.Text.ConvertToDate(), null, (long)this.uCmbInventory.Value, (long)this.uTxtFile.Tag, row, decimal.One, (int)EnumStockStatus.Transit, this.UserID);
                     }
                 }
             }
@@ -158,11 +157,11 @@ namespace ICMSServerEdition
 
         private bool ValidateBarcode(string Barcode)
         {
-            // Cleared first so that a rejected barcode never leaves the previous product ID
+            // Cleared first so that a rejected barcode never leaves the previous barcode ID
             // behind.
             this.uTxtFile.Tag = 0;
-            var prod = ProductBarcodeService.GetByBarcode(Barcode);
-            if (prod == null)
+            var productBarcode = ProductBarcodeService.GetByBarcode(Barcode);
+            if (productBarcode == null)
             {
                 this.ShowError(string.Format("Barcode:{0}\nThis product information is invalid.", Barcode));
                 return false;
@@ -171,13 +170,13 @@ namespace ICMSServerEdition
             // This check comes before the inventory match. A product already received at the
             // destination no longer belongs to this inventory, so it would otherwise get the "does
             // not exist" message.
-            if (prod.LastInventoryID == (long)this.uCmbInventory.Value && prod.LastStatusID == 10)
+            if (productBarcode.LastInventoryID == (long)this.uCmbInventory.Value && productBarcode.LastStatusID == (int)EnumStockStatus.Transit)
             {
                 this.ShowError(string.Format("Barcode:{0}\nThis product already scanned.", Barcode));
                 return false;
             }
 
-            if (prod.LastInventoryID != this.InventoryID)
+            if (productBarcode.LastInventoryID != this.InventoryID)
             {
                 this.ShowError(string.Format("Barcode:{0}\nThis product does not exist in this inventry.", Barcode));
                 return false;
@@ -185,9 +184,9 @@ namespace ICMSServerEdition
 
             // Only statuses 1, 3 and 12 can be moved. Any other status falls through to the
             // generic error below.
-            if (prod.LastInventoryID == this.InventoryID && (prod.LastStatusID == 1 || prod.LastStatusID == 3 || prod.LastStatusID == 12))
+            if (productBarcode.LastInventoryID == this.InventoryID && (productBarcode.LastStatusID == 1 || productBarcode.LastStatusID == 3 || productBarcode.LastStatusID == 12))
             {
-                this.uTxtFile.Tag = prod.ID;
+                this.uTxtFile.Tag = productBarcode.ID;
                 return true;
             }
 

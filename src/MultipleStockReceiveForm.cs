@@ -163,7 +163,7 @@ namespace ICMSServerEdition
 
             // Status 3 is the same value as the TRANSFER IN status item, so a barcode already
             // received here is reported as scanned rather than invalid.
-            if (barcode.LastInventoryID == InventoryID && barcode.LastStatusID == 3 /*TRANSFER_IN*/)
+            if (barcode.LastInventoryID == InventoryID && barcode.LastStatusID == (int)ETransactionType.Stock_In)
             {
                 ShowError(string.Format("Barcode:{0}\nThis product already scanned.", Barcode));
                 return false;
@@ -178,7 +178,7 @@ namespace ICMSServerEdition
             // Only a barcode whose last record is this inventory with status 10 is accepted. Any
             // other status at this inventory, including 12 (ADJUSTMENT IN), falls through to the
             // generic error.
-            if (barcode.LastInventoryID == InventoryID && barcode.LastStatusID == 10)
+            if (barcode.LastInventoryID == InventoryID && barcode.LastStatusID == (int)EnumStockStatus.Transit)
             {
                 uTxtFile.Tag = barcode.ID;
                 return true;

@@ -25,7 +25,7 @@ namespace ICMSServerEdition
         {
             // Only Enter (character 13) runs the lookup, so a scanner that ends its code with
             // Enter triggers it. Other keys just type.
-            if(e.KeyChar == (char)(13))
+            if(e.KeyChar == (char)Keys.Enter)
                 ValidateBarcode();
         }
 

@@ -60,7 +60,7 @@ namespace ICMSServerEdition
 
         private void uTxtBarcode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
                 ValidateBarcode();
         }
 

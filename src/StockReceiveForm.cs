@@ -67,7 +67,7 @@ namespace ICMSServerEdition {
 		//...........................................................................
 		private void uTxtBarcode_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
 			// Only Enter (char 13) triggers the lookup.
-			if (e.KeyChar == (char)(13))
+			if (e.KeyChar == (char)Keys.Enter)
 				ValidateBarcode();
 		}
 

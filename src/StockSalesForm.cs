@@ -93,7 +93,7 @@ namespace ICMSServerEdition
         private void uTxtBarcode_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter, character 13, ends a scan or a typed barcode.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 ValidateBarcode();
         }
 

@@ -77,7 +77,7 @@ namespace ICMSServerEdition
             // checked; only the second post decides success.
             if ((int)uTxtBatchNo.Tag == 1 || (int)uTxtBatchNo.Tag == 3)
             {
-                TransactionService.StockTransaction(transactionid, uTxtDate.Text.ConvertToDate(), null, InventoryID.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1 , 2 , UserID);
+                TransactionService.StockTransaction(transactionid, uTxtDate.Text.ConvertToDate(), null, InventoryID.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1 , (int)StatusType.StockTransfer , UserID);
             }
             success = TransactionService.StockTransaction(transactionid, uTxtDate.Text.ConvertToDate(), null, InventoryID.Value, (long)uTxtBarcode.Tag, uTxtBarcode.Text, 1 , (int)uOptUsability.Value, UserID);
 

@@ -215,7 +215,7 @@ namespace ICMSServerEdition
 
                 foreach (CustomBarcode barcode in barcodes)
                 {
-                    bool status = TransactionService.StockTransaction(transNo, Common.ConvertToDate(uTxtDate.Text), null, InventoryID.Value,
+                    TransactionService.StockTransaction(transNo, Common.ConvertToDate(uTxtDate.Text), null, InventoryID.Value,
                         barcode.ProductBarcodeID, barcode.Barcode, 1, 1, UserID);
                 }
 

@@ -100,9 +100,7 @@ namespace ICMSServerEdition
                 Infragistics.Win.UltraWinToolbars.TextBoxTool textBox = (Infragistics.Win.UltraWinToolbars.TextBoxTool)mdiForm.mainToolBarsManager.Tools["lblLoggedInUser"];
                 // The tag must hold a boxed long. An int or other type makes this unboxing cast
                 // throw.
-                long value = (long)textBox.Tag;
-
-                return value;
+                return (long)textBox.Tag;
             }
         }
 
@@ -176,45 +174,39 @@ namespace ICMSServerEdition
 
         public void LoadInventories(UltraGrid _Control)
         {
-            var array = Inventories;          
             // Projects to ID and Name only, so the grid shows just those two columns. ToList runs
             // the query once and gives the grid a list to bind.
-            _Control.DataSource = array.Select(r => new { r.ID, r.Name }).ToList();
+            _Control.DataSource = Inventories.Select(r => new { r.ID, r.Name }).ToList();
             _Control.DataBind();
         }
 
         public void LoadAllInventories(UltraGrid _Control)
         {
-            var array = InventoryService.GetAllActive();
-            _Control.DataSource = array.Select(r => new { r.ID, r.Name }).ToList();
+            _Control.DataSource = InventoryService.GetAllActive().Select(r => new { r.ID, r.Name }).ToList();
             _Control.DataBind();
         }
 
         public void LoadProductCategories(UltraGrid _Control)
         {
-            var array = ProductCategoryService.GetAllActive().Select(r => new { r.ID, r.Name }).ToList();
-            _Control.DataSource = array;
+            _Control.DataSource = ProductCategoryService.GetAllActive().Select(r => new { r.ID, r.Name }).ToList();
             _Control.DataBind();
         }
 
         public void LoadNormalProducts(UltraGrid _Control)
         {
-            var array = ProductService.GetAllNormalActive().Select(r => new { r.ID, r.Name }).ToList();
-            _Control.DataSource = array;
+            _Control.DataSource = ProductService.GetAllNormalActive().Select(r => new { r.ID, r.Name }).ToList();
             _Control.DataBind();
         }
 
         public void LoadProductsByCategory(Int64[] CategoryIds, UltraGrid _Control)
         {
-            var array = ProductService.GetAllActiveByCategoryIds(CategoryIds).Select(r => new { r.ID, r.Name }).ToList();
-            _Control.DataSource = array;
+            _Control.DataSource = ProductService.GetAllActiveByCategoryIds(CategoryIds).Select(r => new { r.ID, r.Name }).ToList();
             _Control.DataBind();
         }
 
         public void LoadPackingSizesByProducts(long[] ProductIds, UltraGrid _Control)
         {
-            var array = PackingSizeService.GetAllActiveByProductIds(ProductIds).Select(r => new { r.ID, r.PackingSize }).ToList();
-            _Control.DataSource = array;
+            _Control.DataSource = PackingSizeService.GetAllActiveByProductIds(ProductIds).Select(r => new { r.ID, r.PackingSize }).ToList();
             _Control.DataBind();
         }
 
@@ -222,8 +214,7 @@ namespace ICMSServerEdition
         {
             // Unlike the other loaders, this one has no projection, so every property of the
             // results becomes a grid column.
-            var array = ProductOptionService.GetBatchNosByProductsAndPackingSizes(ProductIds, PackingSizeIds).ToList();
-            _Control.DataSource = array;
+            _Control.DataSource = ProductOptionService.GetBatchNosByProductsAndPackingSizes(ProductIds, PackingSizeIds).ToList();
             _Control.DataBind();
         }
 

@@ -182,10 +182,10 @@ namespace ICMSServerEdition
 
         protected LocalReportSourceAndParams GetReportObjects(DateTime? StartDate, DateTime? EndDate, string InventoryIds, string ProductIds)
         {
-            var icmssem_products_of_date_Result = ICMSReportingService.GetProductionByDaterange(StartDate, EndDate, InventoryIds, ProductIds);
+            var rows = ICMSReportingService.GetProductionByDaterange(StartDate, EndDate, InventoryIds, ProductIds);
 
             // The name must match the data set name in the report definition.
-            ReportDataSource rds = new ReportDataSource("dsR1", icmssem_products_of_date_Result);
+            ReportDataSource rds = new ReportDataSource("dsR1", rows);
 
             IList<ReportParameter> reportParams = new List<ReportParameter>();
             // Both dates must have values, because Value throws on a null.

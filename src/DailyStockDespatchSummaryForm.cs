@@ -135,7 +135,7 @@ namespace ICMSServerEdition
 
             // "dsR1" must match the dataset name in the report definition, or the report has no
             // data bound.
-            ReportDataSource reportDataSource1 = new ReportDataSource("dsR1", Data as IEnumerable<object>);
+            ReportDataSource reportDataSource1 = new ReportDataSource("dsR1", Data);
 
             var _Params = new List<ReportParameter>();
             // "rptParam" must match a parameter declared in the report definition.

@@ -77,10 +77,9 @@ namespace ICMSServerEdition {
 
 			String DocumentNo = uTxtDate.Tag.ToString();
 			DateTime? DocumentDate = Common.ConvertToDate(uTxtDate.Text);
-			Int64? InventoryCode = null;
 			// Each scan records one unit. When this returns false, nothing is tallied and the form
 			// keeps its values.
-			bool bExist = TransactionService.StockTransaction(DocumentNo, DocumentDate, InventoryCode, (Int64)InventoryID, (Int64)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, (int)ETransactionType.Stock_In, UserID);
+			bool bExist = TransactionService.StockTransaction(DocumentNo, DocumentDate, null, (Int64)InventoryID, (Int64)uTxtBarcode.Tag, uTxtBarcode.Text, 1M, (int)ETransactionType.Stock_In, UserID);
 			if (bExist) {
 				DispayInfo((Int64)InventoryID, (Int64)uTxtProductName.Tag, (Int64)uTxtPackingSize.Tag);
 

@@ -246,14 +246,14 @@ namespace ICMSServerEdition {
             this.uStatusBar.Location = new System.Drawing.Point(0, 286);
             this.uStatusBar.Name = "uStatusBar";
             panelProgress.Key = "ProgressBarLoader";
-            panelProgress.ProgressBarInfo.Style = (Infragistics.Win.UltraWinProgressBar.ProgressBarStyle)3;
-            panelProgress.SizingMode = (Infragistics.Win.UltraWinStatusBar.PanelSizingMode)3;
-            panelProgress.Style = (Infragistics.Win.UltraWinStatusBar.PanelStyle)9;
+            panelProgress.ProgressBarInfo.Style = Infragistics.Win.UltraWinProgressBar.ProgressBarStyle.Marquee;
+            panelProgress.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Spring;
+            panelProgress.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
             panelProgress.Width = 50;
             appearanceMessage.FontData.BoldAsString = "True";
             panelMessage.Appearance = appearanceMessage;
             panelMessage.Key = "LoaderMessage";
-            panelMessage.SizingMode = (Infragistics.Win.UltraWinStatusBar.PanelSizingMode)3;
+            panelMessage.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Spring;
             panelMessage.Text = "Please wait, while processing ...";
             panelMessage.Width = 150;
             this.uStatusBar.Panels.AddRange(new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel[] {

@@ -194,7 +194,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo uTxtDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtChallanNo;
-        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraLabel ulblChallanNo;
         private Infragistics.Win.Misc.UltraPanel uPanelBottom;
         private Infragistics.Win.Misc.UltraButton uBtnImport;
         private Infragistics.Win.Misc.UltraButton uBtnClose;
@@ -234,7 +234,7 @@ namespace ICMSServerEdition
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtChallanNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblChallanNo = new Infragistics.Win.Misc.UltraLabel();
             this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
             this.uBtnImport = new Infragistics.Win.Misc.UltraButton();
             this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
@@ -262,7 +262,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
             this.panelBody.ClientArea.Controls.Add(this.uTxtChallanNo);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel5);
-            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblChallanNo);
             this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBody.Location = new System.Drawing.Point(4, 27);
             this.panelBody.Name = "panelBody";
@@ -342,14 +342,14 @@ namespace ICMSServerEdition
             this.ultraLabel5.TabIndex = 50;
             this.ultraLabel5.Text = "Status";
             // 
-            // ulblRole
+            // ulblChallanNo
             // 
-            this.ulblRole.AutoSize = true;
-            this.ulblRole.Location = new System.Drawing.Point(14, 67);
-            this.ulblRole.Name = "ulblRole";
-            this.ulblRole.Size = new System.Drawing.Size(57, 16);
-            this.ulblRole.TabIndex = 50;
-            this.ulblRole.Text = "Challan #";
+            this.ulblChallanNo.AutoSize = true;
+            this.ulblChallanNo.Location = new System.Drawing.Point(14, 67);
+            this.ulblChallanNo.Name = "ulblChallanNo";
+            this.ulblChallanNo.Size = new System.Drawing.Size(57, 16);
+            this.ulblChallanNo.TabIndex = 50;
+            this.ulblChallanNo.Text = "Challan #";
             // 
             // uPanelBottom
             // 

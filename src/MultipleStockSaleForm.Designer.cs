@@ -34,7 +34,7 @@ namespace ICMSServerEdition {
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtOrderNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblOrderNo = new Infragistics.Win.Misc.UltraLabel();
             this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
             this.uBtnImport = new Infragistics.Win.Misc.UltraButton();
             this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
@@ -68,7 +68,7 @@ namespace ICMSServerEdition {
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
             this.panelBody.ClientArea.Controls.Add(this.uTxtOrderNo);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel5);
-            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblOrderNo);
             this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBody.Location = new System.Drawing.Point(4, 27);
             this.panelBody.Name = "panelBody";
@@ -199,14 +199,14 @@ namespace ICMSServerEdition {
             this.ultraLabel5.TabIndex = 50;
             this.ultraLabel5.Text = "Status";
             // 
-            // ulblRole
+            // ulblOrderNo
             // 
-            this.ulblRole.AutoSize = true;
-            this.ulblRole.Location = new System.Drawing.Point(196, 9);
-            this.ulblRole.Name = "ulblRole";
-            this.ulblRole.Size = new System.Drawing.Size(48, 16);
-            this.ulblRole.TabIndex = 50;
-            this.ulblRole.Text = "Order #";
+            this.ulblOrderNo.AutoSize = true;
+            this.ulblOrderNo.Location = new System.Drawing.Point(196, 9);
+            this.ulblOrderNo.Name = "ulblOrderNo";
+            this.ulblOrderNo.Size = new System.Drawing.Size(48, 16);
+            this.ulblOrderNo.TabIndex = 50;
+            this.ulblOrderNo.Text = "Order #";
             // 
             // uPanelBottom
             // 
@@ -297,7 +297,7 @@ namespace ICMSServerEdition {
         private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo uTxtDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtOrderNo;
-        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraLabel ulblOrderNo;
         private Infragistics.Win.Misc.UltraPanel uPanelBottom;
         private Infragistics.Win.Misc.UltraButton uBtnImport;
         private Infragistics.Win.Misc.UltraButton uBtnClose;

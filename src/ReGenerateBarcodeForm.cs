@@ -18,7 +18,7 @@ namespace ICMSServerEdition
         private global::Infragistics.Win.Misc.UltraButton uBtnClose;
         private global::Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbProduct;
         private global::Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbCategory;
-        private global::Infragistics.Win.Misc.UltraLabel ulblRole;
+        private global::Infragistics.Win.Misc.UltraLabel ulblProductCategory;
         private global::Infragistics.Win.Misc.UltraLabel ulblName;
         private global::Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbPackingSize;
         private global::Infragistics.Win.Misc.UltraLabel ultraLabel1;

@@ -31,7 +31,7 @@ namespace ICMSServerEdition
         private UltraButton uBtnClose;
         private UltraComboEditor uCmbProduct;
         private UltraComboEditor uCmbCategory;
-        private UltraLabel ulblRole;
+        private UltraLabel ulblProductCategory;
         private UltraLabel ulblName;
         private UltraComboEditor uCmbPackingSize;
         private UltraLabel ultraLabel1;
@@ -431,7 +431,7 @@ namespace ICMSServerEdition
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbProduct = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.uCmbCategory = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblProductCategory = new Infragistics.Win.Misc.UltraLabel();
             this.ulblName = new Infragistics.Win.Misc.UltraLabel();
             this.uPanelBottom.ClientArea.SuspendLayout();
             this.uPanelBottom.SuspendLayout();
@@ -532,7 +532,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
             this.panelBody.ClientArea.Controls.Add(this.uCmbProduct);
             this.panelBody.ClientArea.Controls.Add(this.uCmbCategory);
-            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblProductCategory);
             this.panelBody.ClientArea.Controls.Add(this.ulblName);
             this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBody.Location = new System.Drawing.Point(4, 26);
@@ -779,14 +779,14 @@ namespace ICMSServerEdition
             this.uCmbCategory.TabIndex = 1;
             this.uCmbCategory.ValueChanged += new System.EventHandler(this.uCmbCategory_ValueChanged);
             // 
-            // ulblRole
+            // ulblProductCategory
             // 
-            this.ulblRole.AutoSize = true;
-            this.ulblRole.Location = new System.Drawing.Point(13, 12);
-            this.ulblRole.Name = "ulblRole";
-            this.ulblRole.Size = new System.Drawing.Size(224, 16);
-            this.ulblRole.TabIndex = 50;
-            this.ulblRole.Text = "Product Category (use for filter product)";
+            this.ulblProductCategory.AutoSize = true;
+            this.ulblProductCategory.Location = new System.Drawing.Point(13, 12);
+            this.ulblProductCategory.Name = "ulblProductCategory";
+            this.ulblProductCategory.Size = new System.Drawing.Size(224, 16);
+            this.ulblProductCategory.TabIndex = 50;
+            this.ulblProductCategory.Text = "Product Category (use for filter product)";
             // 
             // ulblName
             // 

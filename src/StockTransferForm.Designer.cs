@@ -52,7 +52,7 @@ namespace ICMSServerEdition
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblBarcode = new Infragistics.Win.Misc.UltraLabel();
             this.ulblName = new Infragistics.Win.Misc.UltraLabel();
             this.uPanelBottom.ClientArea.SuspendLayout();
             this.uPanelBottom.SuspendLayout();
@@ -141,7 +141,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel4);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel3);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
-            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.ulblBarcode);
             this.panelBody.ClientArea.Controls.Add(this.ulblName);
             this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBody.Location = new System.Drawing.Point(4, 26);
@@ -340,14 +340,14 @@ namespace ICMSServerEdition
             this.ultraLabel1.TabIndex = 53;
             this.ultraLabel1.Text = "Packing Size";
             // 
-            // ulblRole
+            // ulblBarcode
             // 
-            this.ulblRole.AutoSize = true;
-            this.ulblRole.Location = new System.Drawing.Point(253, 61);
-            this.ulblRole.Name = "ulblRole";
-            this.ulblRole.Size = new System.Drawing.Size(48, 16);
-            this.ulblRole.TabIndex = 50;
-            this.ulblRole.Text = "Barcode";
+            this.ulblBarcode.AutoSize = true;
+            this.ulblBarcode.Location = new System.Drawing.Point(253, 61);
+            this.ulblBarcode.Name = "ulblBarcode";
+            this.ulblBarcode.Size = new System.Drawing.Size(48, 16);
+            this.ulblBarcode.TabIndex = 50;
+            this.ulblBarcode.Text = "Barcode";
             // 
             // ulblName
             // 
@@ -395,7 +395,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.Misc.UltraPanel uPanelBottom;
         private Infragistics.Win.Misc.UltraPanel panelBody;
         private Infragistics.Win.Misc.UltraButton uBtnClose;
-        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraLabel ulblBarcode;
         private Infragistics.Win.Misc.UltraLabel ulblName;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;

@@ -47,7 +47,7 @@ namespace ICMSServerEdition
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblHistory = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtBarcode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtProductName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtPackingSize = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -82,7 +82,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel2);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel4);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel3);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblHistory);
             this.panelBody.ClientArea.Controls.Add(this.uTxtBarcode);
             this.panelBody.ClientArea.Controls.Add(this.uTxtProductName);
             this.panelBody.ClientArea.Controls.Add(this.uTxtPackingSize);
@@ -190,14 +190,14 @@ namespace ICMSServerEdition
             this.ultraLabel3.TabIndex = 89;
             this.ultraLabel3.Text = "Mfg. Date";
             // 
-            // ulblAccessibility
+            // ulblHistory
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(16, 179);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
-            this.ulblAccessibility.TabIndex = 87;
-            this.ulblAccessibility.Text = "History";
+            this.ulblHistory.AutoSize = true;
+            this.ulblHistory.Location = new System.Drawing.Point(16, 179);
+            this.ulblHistory.Name = "ulblHistory";
+            this.ulblHistory.Size = new System.Drawing.Size(43, 16);
+            this.ulblHistory.TabIndex = 87;
+            this.ulblHistory.Text = "History";
             // 
             // uTxtBarcode
             // 
@@ -328,7 +328,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.Misc.UltraLabel ulblHistory;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBarcode;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtProductName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtPackingSize;

@@ -59,7 +59,7 @@ namespace ICMSServerEdition
             this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
             this.panelBody = new Infragistics.Win.Misc.UltraPanel();
             this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblBarcodes = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtBatchPrefix = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtBatchNo = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
@@ -148,7 +148,7 @@ namespace ICMSServerEdition
             // panelBody.ClientArea
             // 
             this.panelBody.ClientArea.Controls.Add(this.ugResult);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblBarcodes);
             this.panelBody.ClientArea.Controls.Add(this.uTxtBatchPrefix);
             this.panelBody.ClientArea.Controls.Add(this.uTxtBatchNo);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel2);
@@ -218,14 +218,14 @@ namespace ICMSServerEdition
             this.ugResult.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugResult_InitializeRow);
             this.ugResult.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.ugResult_ClickCell);
             // 
-            // ulblAccessibility
+            // ulblBarcodes
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(14, 123);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(63, 16);
-            this.ulblAccessibility.TabIndex = 70;
-            this.ulblAccessibility.Text = "Barcode(s)";
+            this.ulblBarcodes.AutoSize = true;
+            this.ulblBarcodes.Location = new System.Drawing.Point(14, 123);
+            this.ulblBarcodes.Name = "ulblBarcodes";
+            this.ulblBarcodes.Size = new System.Drawing.Size(63, 16);
+            this.ulblBarcodes.TabIndex = 70;
+            this.ulblBarcodes.Text = "Barcode(s)";
             // 
             // uTxtBatchPrefix
             // 

@@ -25,7 +25,7 @@ namespace ICMSServerEdition
         private global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit uTxtBatchNo;
         private global::Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private global::Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBatchPrefix;
-        private global::Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private global::Infragistics.Win.Misc.UltraLabel ulblBarcodes;
         private global::Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
         private global::Infragistics.Win.Misc.UltraButton uBtnReset;
         private global::Infragistics.Win.Misc.UltraButton uBtnFind;

@@ -36,7 +36,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbInventory;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
-        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.Misc.UltraLabel ulblHistory;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtExpDate;
         private Infragistics.Win.Misc.UltraButton uBtnSave;
@@ -293,7 +293,7 @@ namespace ICMSServerEdition
             this.uTxtMfgDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtExpDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblHistory = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbInventory = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtBarcode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -379,7 +379,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.uTxtMfgDate);
             this.panelBody.ClientArea.Controls.Add(this.uTxtExpDate);
             this.panelBody.ClientArea.Controls.Add(this.ugResult);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblHistory);
             this.panelBody.ClientArea.Controls.Add(this.uCmbInventory);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel8);
             this.panelBody.ClientArea.Controls.Add(this.uTxtBarcode);
@@ -455,14 +455,14 @@ namespace ICMSServerEdition
             this.ugResult.Size = new System.Drawing.Size(474, 208);
             this.ugResult.TabIndex = 9;
             // 
-            // ulblAccessibility
+            // ulblHistory
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(15, 167);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
-            this.ulblAccessibility.TabIndex = 85;
-            this.ulblAccessibility.Text = "History";
+            this.ulblHistory.AutoSize = true;
+            this.ulblHistory.Location = new System.Drawing.Point(15, 167);
+            this.ulblHistory.Name = "ulblHistory";
+            this.ulblHistory.Size = new System.Drawing.Size(43, 16);
+            this.ulblHistory.TabIndex = 85;
+            this.ulblHistory.Text = "History";
             // 
             // uCmbInventory
             // 

@@ -48,7 +48,7 @@ namespace ICMSServerEdition
         private UltraTextEditor uTxtMRP;
         private UltraMaskedEdit uTxtDate;
         private UltraLabel ultraLabel6;
-        private UltraLabel ulblAccessibility;
+        private UltraLabel ulblBarcodes;
         private UltraButton uBtnSave;
         private UltraGrid ugResult;
         private UltraButton uBtnReset;
@@ -413,7 +413,7 @@ namespace ICMSServerEdition
             this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
             this.panelBody = new Infragistics.Win.Misc.UltraPanel();
             this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblBarcodes = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtMRP = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtDate = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
@@ -514,7 +514,7 @@ namespace ICMSServerEdition
             // panelBody.ClientArea
             // 
             this.panelBody.ClientArea.Controls.Add(this.ugResult);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblBarcodes);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel7);
             this.panelBody.ClientArea.Controls.Add(this.uTxtMRP);
             this.panelBody.ClientArea.Controls.Add(this.uTxtDate);
@@ -587,14 +587,14 @@ namespace ICMSServerEdition
             this.ugResult.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugResult_InitializeRow);
             this.ugResult.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.ugResult_ClickCell);
             // 
-            // ulblAccessibility
+            // ulblBarcodes
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(263, 12);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(63, 16);
-            this.ulblAccessibility.TabIndex = 70;
-            this.ulblAccessibility.Text = "Barcode(s)";
+            this.ulblBarcodes.AutoSize = true;
+            this.ulblBarcodes.Location = new System.Drawing.Point(263, 12);
+            this.ulblBarcodes.Name = "ulblBarcodes";
+            this.ulblBarcodes.Size = new System.Drawing.Size(63, 16);
+            this.ulblBarcodes.TabIndex = 70;
+            this.ulblBarcodes.Text = "Barcode(s)";
             // 
             // ultraLabel7
             // 

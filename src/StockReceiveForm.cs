@@ -20,7 +20,7 @@ namespace ICMSServerEdition {
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBarcode;
 		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit uTxtDate;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-		private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+		private Infragistics.Win.Misc.UltraLabel ulblHistory;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtExpDate;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtBatchNo;
@@ -207,7 +207,7 @@ namespace ICMSServerEdition {
 			this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-			this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+			this.ulblHistory = new Infragistics.Win.Misc.UltraLabel();
 			this.uTxtDate = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
 			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
 			this.uTxtBarcode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -284,7 +284,7 @@ namespace ICMSServerEdition {
 			this.panelBody.ClientArea.Controls.Add(this.ultraLabel2);
 			this.panelBody.ClientArea.Controls.Add(this.ultraLabel4);
 			this.panelBody.ClientArea.Controls.Add(this.ultraLabel3);
-			this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+			this.panelBody.ClientArea.Controls.Add(this.ulblHistory);
 			this.panelBody.ClientArea.Controls.Add(this.uTxtDate);
 			this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
 			this.panelBody.ClientArea.Controls.Add(this.uTxtBarcode);
@@ -392,14 +392,14 @@ namespace ICMSServerEdition {
 			this.ultraLabel3.TabIndex = 89;
 			this.ultraLabel3.Text = "Mfg. Date";
 			// 
-			// ulblAccessibility
+			// ulblHistory
 			// 
-			this.ulblAccessibility.AutoSize = true;
-			this.ulblAccessibility.Location = new System.Drawing.Point(14, 166);
-			this.ulblAccessibility.Name = "ulblAccessibility";
-			this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
-			this.ulblAccessibility.TabIndex = 87;
-			this.ulblAccessibility.Text = "History";
+			this.ulblHistory.AutoSize = true;
+			this.ulblHistory.Location = new System.Drawing.Point(14, 166);
+			this.ulblHistory.Name = "ulblHistory";
+			this.ulblHistory.Size = new System.Drawing.Size(43, 16);
+			this.ulblHistory.TabIndex = 87;
+			this.ulblHistory.Text = "History";
 			// 
 			// uTxtDate
 			// 

@@ -51,7 +51,7 @@ namespace ICMSServerEdition
             this.uTxtBatchNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtPartNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblHistory = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbCustomer = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbLocation = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -146,7 +146,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.uTxtBatchNo);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel8);
             this.panelBody.ClientArea.Controls.Add(this.uTxtPartNo);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblHistory);
             this.panelBody.ClientArea.Controls.Add(this.uCmbCustomer);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel10);
             this.panelBody.ClientArea.Controls.Add(this.uCmbLocation);
@@ -252,14 +252,14 @@ namespace ICMSServerEdition
             this.uTxtPartNo.Size = new System.Drawing.Size(50, 23);
             this.uTxtPartNo.TabIndex = 2;
             // 
-            // ulblAccessibility
+            // ulblHistory
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(260, 13);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
-            this.ulblAccessibility.TabIndex = 83;
-            this.ulblAccessibility.Text = "History";
+            this.ulblHistory.AutoSize = true;
+            this.ulblHistory.Location = new System.Drawing.Point(260, 13);
+            this.ulblHistory.Name = "ulblHistory";
+            this.ulblHistory.Size = new System.Drawing.Size(43, 16);
+            this.ulblHistory.TabIndex = 83;
+            this.ulblHistory.Text = "History";
             // 
             // uCmbCustomer
             // 
@@ -469,7 +469,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbCustomer;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.Misc.UltraLabel ulblHistory;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtPartNo;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;

@@ -37,7 +37,7 @@ namespace ICMSServerEdition
             this.uTxtMfgDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uTxtExpDate = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.ulblAccessibility = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblHistory = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtChallanNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbInventory = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -126,7 +126,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.uTxtMfgDate);
             this.panelBody.ClientArea.Controls.Add(this.uTxtExpDate);
             this.panelBody.ClientArea.Controls.Add(this.ugResult);
-            this.panelBody.ClientArea.Controls.Add(this.ulblAccessibility);
+            this.panelBody.ClientArea.Controls.Add(this.ulblHistory);
             this.panelBody.ClientArea.Controls.Add(this.uTxtChallanNo);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel9);
             this.panelBody.ClientArea.Controls.Add(this.uCmbInventory);
@@ -204,14 +204,14 @@ namespace ICMSServerEdition
             this.ugResult.Size = new System.Drawing.Size(464, 208);
             this.ugResult.TabIndex = 86;
             // 
-            // ulblAccessibility
+            // ulblHistory
             // 
-            this.ulblAccessibility.AutoSize = true;
-            this.ulblAccessibility.Location = new System.Drawing.Point(13, 213);
-            this.ulblAccessibility.Name = "ulblAccessibility";
-            this.ulblAccessibility.Size = new System.Drawing.Size(43, 16);
-            this.ulblAccessibility.TabIndex = 85;
-            this.ulblAccessibility.Text = "History";
+            this.ulblHistory.AutoSize = true;
+            this.ulblHistory.Location = new System.Drawing.Point(13, 213);
+            this.ulblHistory.Name = "ulblHistory";
+            this.ulblHistory.Size = new System.Drawing.Size(43, 16);
+            this.ulblHistory.TabIndex = 85;
+            this.ulblHistory.Text = "History";
             // 
             // uTxtChallanNo
             // 
@@ -413,7 +413,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtChallanNo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
-        private Infragistics.Win.Misc.UltraLabel ulblAccessibility;
+        private Infragistics.Win.Misc.UltraLabel ulblHistory;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtMfgDate;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtExpDate;
         private Infragistics.Win.Misc.UltraButton uBtnSave;

@@ -28,7 +28,7 @@ namespace ICMSServerEdition {
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtFile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uCmbLocation = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.ulblName = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblLocation = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbStatus = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.uTxtDate = new Infragistics.Win.UltraWinSchedule.UltraCalendarCombo();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
@@ -62,7 +62,7 @@ namespace ICMSServerEdition {
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
             this.panelBody.ClientArea.Controls.Add(this.uTxtFile);
             this.panelBody.ClientArea.Controls.Add(this.uCmbLocation);
-            this.panelBody.ClientArea.Controls.Add(this.ulblName);
+            this.panelBody.ClientArea.Controls.Add(this.ulblLocation);
             this.panelBody.ClientArea.Controls.Add(this.uCmbStatus);
             this.panelBody.ClientArea.Controls.Add(this.uTxtDate);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
@@ -140,14 +140,14 @@ namespace ICMSServerEdition {
             this.uCmbLocation.TabIndex = 94;
             this.uCmbLocation.ValueChanged += new System.EventHandler(this.uCmbLocation_ValueChanged);
             // 
-            // ulblName
+            // ulblLocation
             // 
-            this.ulblName.AutoSize = true;
-            this.ulblName.Location = new System.Drawing.Point(13, 63);
-            this.ulblName.Name = "ulblName";
-            this.ulblName.Size = new System.Drawing.Size(50, 16);
-            this.ulblName.TabIndex = 95;
-            this.ulblName.Text = "Location";
+            this.ulblLocation.AutoSize = true;
+            this.ulblLocation.Location = new System.Drawing.Point(13, 63);
+            this.ulblLocation.Name = "ulblLocation";
+            this.ulblLocation.Size = new System.Drawing.Size(50, 16);
+            this.ulblLocation.TabIndex = 95;
+            this.ulblLocation.Text = "Location";
             // 
             // uCmbStatus
             // 
@@ -304,7 +304,7 @@ namespace ICMSServerEdition {
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbStatus;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbLocation;
-        private Infragistics.Win.Misc.UltraLabel ulblName;
+        private Infragistics.Win.Misc.UltraLabel ulblLocation;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtFile;
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar uStatusBar;

@@ -42,7 +42,7 @@ namespace ICMSServerEdition
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.uTxtFile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uCmbInventory = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.ulblName = new Infragistics.Win.Misc.UltraLabel();
+            this.ulblDestination = new Infragistics.Win.Misc.UltraLabel();
             this.uCmbStatus = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.uTxtDate = new Infragistics.Win.UltraWinSchedule.UltraCalendarCombo();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
@@ -73,7 +73,7 @@ namespace ICMSServerEdition
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel1);
             this.panelBody.ClientArea.Controls.Add(this.uTxtFile);
             this.panelBody.ClientArea.Controls.Add(this.uCmbInventory);
-            this.panelBody.ClientArea.Controls.Add(this.ulblName);
+            this.panelBody.ClientArea.Controls.Add(this.ulblDestination);
             this.panelBody.ClientArea.Controls.Add(this.uCmbStatus);
             this.panelBody.ClientArea.Controls.Add(this.uTxtDate);
             this.panelBody.ClientArea.Controls.Add(this.ultraLabel6);
@@ -117,14 +117,14 @@ namespace ICMSServerEdition
             this.uCmbInventory.Size = new System.Drawing.Size(171, 23);
             this.uCmbInventory.TabIndex = 94;
             // 
-            // ulblName
+            // ulblDestination
             // 
-            this.ulblName.AutoSize = true;
-            this.ulblName.Location = new System.Drawing.Point(13, 69);
-            this.ulblName.Name = "ulblName";
-            this.ulblName.Size = new System.Drawing.Size(66, 16);
-            this.ulblName.TabIndex = 95;
-            this.ulblName.Text = "Destination";
+            this.ulblDestination.AutoSize = true;
+            this.ulblDestination.Location = new System.Drawing.Point(13, 69);
+            this.ulblDestination.Name = "ulblDestination";
+            this.ulblDestination.Size = new System.Drawing.Size(66, 16);
+            this.ulblDestination.TabIndex = 95;
+            this.ulblDestination.Text = "Destination";
             // 
             // uCmbStatus
             // 
@@ -284,7 +284,7 @@ namespace ICMSServerEdition
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbStatus;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbInventory;
-        private Infragistics.Win.Misc.UltraLabel ulblName;
+        private Infragistics.Win.Misc.UltraLabel ulblDestination;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtFile;
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar uStatusBar;

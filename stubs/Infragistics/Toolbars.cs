@@ -127,25 +127,25 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public string Text
         {
-            get { return R._text; }
+            get { return RootTool._text; }
             set
             {
-                var r = R;
+                var r = RootTool;
                 r._text = value;
                 foreach (var box in r._boxes)
                     box.Text = value;
             }
         }
 
-        private TextBoxTool R
+        private TextBoxTool RootTool
         {
             get { return (TextBoxTool)Root; }
         }
 
         internal ToolStripItem CreateBox()
         {
-            var box = new FixedWidthTextBox { Name = Key, ReadOnly = true, Text = R._text, BackColor = SystemColors.Window };
-            R._boxes.Add(box);
+            var box = new FixedWidthTextBox { Name = Key, ReadOnly = true, Text = RootTool._text, BackColor = SystemColors.Window };
+            RootTool._boxes.Add(box);
             return box;
         }
     }
@@ -169,10 +169,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ValueList ValueList
         {
-            get { return R._valueList; }
+            get { return RootTool._valueList; }
             set
             {
-                var r = R;
+                var r = RootTool;
                 r._valueList = value;
                 r._selectedIndex = -1;
                 foreach (var box in r._boxes)
@@ -182,10 +182,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public int SelectedIndex
         {
-            get { return R._selectedIndex; }
+            get { return RootTool._selectedIndex; }
             set
             {
-                var r = R;
+                var r = RootTool;
                 r._selectedIndex = value >= 0 && value < r.Count ? value : -1;
                 foreach (var box in r._boxes)
                     box.SelectedIndex = r._selectedIndex;
@@ -204,7 +204,7 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return SelectedItem == null ? string.Empty : SelectedItem.DisplayText; }
         }
 
-        private ComboBoxTool R
+        private ComboBoxTool RootTool
         {
             get { return (ComboBoxTool)Root; }
         }
@@ -218,14 +218,14 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             get
             {
-                var r = R;
+                var r = RootTool;
                 return r._selectedIndex < 0 ? null : r._valueList.ValueListItems[r._selectedIndex];
             }
         }
 
         internal ToolStripItem CreateBox()
         {
-            var r = R;
+            var r = RootTool;
             var box = new ToolStripComboBox { Name = Key, DropDownStyle = ComboBoxStyle.DropDownList, Width = 180 };
             r._boxes.Add(box);
             r.Fill(box);
